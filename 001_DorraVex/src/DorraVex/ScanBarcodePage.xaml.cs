@@ -1,0 +1,577 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using System.Globalization;
+
+//Scandit
+using Scandit.BarcodePicker.Unified;
+using Scandit.BarcodePicker.Unified.Abstractions;
+using System.Collections.ObjectModel;
+using ESAnalytics;
+
+
+
+
+namespace DorraVex
+{
+    public partial class ScanBarcodePage : AppPage
+    {
+
+        private int ShowPage = 1;
+        private int ShowPageMax = 1;
+        private string OrderItem = "0";
+        private ItemList _item;
+
+        private WcfScanAndShopWithCoupons.ItemsCouponsDataContract _ItemsDataContract;
+        private Item selOrder;
+        private Item _ItemsForPlusAndMinus;
+        private bool _IFExcistItem; // Αν υπάρχει το Είδος στο Καλάθι
+        private BasketItem _Basketitem;
+        private bool IfMaxPage = false;
+        private bool IsListViewLoading = false;
+        private bool IfFromScannerCheck = false;
+
+        private Promotions _PromoOrderItems;
+        private bool IfReloadFromOrder = false;
+        private bool IFSearchBool = false;
+        private bool IfShowOnlyCoupons = false;
+
+        /// <summary>
+        /// Builds the offer list for one scanned item; the page binds to _item, whose IsBusy stays
+        /// true until LoadData finishes successfully.
+        /// </summary>
+        public ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC)
+        {
+            InitializeComponent();
+
+            if (AppConstants.IfGoogleAnalyticsEnabled == 1)
+            {
+                Analytics.RegisterScreen(this.GetType().ToString());
+            }
+
+            _item = new ItemList();
+            _item.IsBusy = true;
+            // The basket counter is shown only when the shared basket already holds items, so
+            // returning to this page keeps the running total visible.
+            BasketHandler.Instance.CurrentBasket.IsBusy = false;
+            _item.IfInsertItem = false;
+            this.BindingContext = _item;
+            if (BasketHandler.Instance.CurrentBasket.Items.Count() > 0)
+            {
+                _item.IfInsertItem = true;
+                ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader.ToString();
+            }
+            // TotalHeader is cleared here so LoadData can fill it from the first returned row's
+            // PassKey.
+            _item.TotalHeader = "";
+            _ItemsDataContract = itemDC;
+            OrderItem = itemDC.ItemDescr;
+
+           
+            // Loading runs after construction on the UI thread, because LoadData may show alerts
+            // and replace MainPage.
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                var result = await LoadData();
+                // On failure LoadData has already navigated away and cleared IsBusy.
+                if (!result) { return; }
+                _item.IsBusy = false;
+
+            });
+
+
+
+
+
+        }
+
+
+        /// <summary>
+        /// Posts the scanned item, turns each returned offer into a display Item and returns true.
+        /// On an empty list, a null list or any exception it alerts, returns to the main menu and
+        /// returns false.
+        /// </summary>
+        private async Task<bool> LoadData()
+        {
+            try
+            {
+                var Items = await AltaNiaWebClient.Client.ExecPostCallJson("SearchBarcodeWithCouponsMaxQty/", Singleton<JSonHandler>.Instance.Serialize(_ItemsDataContract));
+                var ItemList = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(Items));
+
+                if (ItemList != null)
+                {
+                    if (ItemList.Count > 0)
+                    {
+                        // These flags mark the first row of each ExtraInfo group ("1", "2", "3")
+                        // so the list can show a group header once. They are copied into every
+                        // Item as their value stands at that row.
+                        bool ifFirstExcist = false;
+                        bool ifSecondExcist = false;
+                        bool IfFirstSecond = true;
+                        bool ifThirdExcist = false;
+                        bool IfSecondThird = true;
+                        bool ifNotExict = true;
+
+                        foreach (WcfScanAndShopWithCoupons.PromoItemsCouponDataContract ItemDetailss in ItemList)
+                        {
+                            // A "1" row also clears ifNotExict, so only rows before the first "1"
+                            // row can carry the "no group" header flag.
+                            if (ItemDetailss.ExtraInfo == "1")
+                            {
+                                ifFirstExcist = true;
+                                ifNotExict = false;
+                            }
+                            if (ItemDetailss.ExtraInfo == "2")
+                            {
+                                // IfFirstSecond goes false after the first "2" row. Every later
+                                // "2" row then resets ifSecondExcist, so only the first "2" row
+                                // has it set. For example, rows 2, 2, 2 give true, false, false.
+                                if (IfFirstSecond)
+                                {
+                                    if (!ifSecondExcist)
+                                    {
+                                        ifSecondExcist = true;
+                                        IfFirstSecond = false;
+                                    }
+                                }
+                                else
+                                {
+                                    ifSecondExcist = false;
+                                }
+                            }
+                            if (ItemDetailss.ExtraInfo == "3")
+                            {
+                                // Same first-only rule for group "3".
+                                if (IfSecondThird)
+                                {
+                                    if (!ifThirdExcist)
+                                    {
+                                        ifThirdExcist = true;
+                                        IfSecondThird = false;
+                                    }
+                                }
+                                else
+                                {
+                                    ifThirdExcist = false;
+                                }
+                            }
+
+                            // Prices arrive as strings and are parsed with the invariant culture,
+                            // so "12.50" reads the same on a Greek-locale device. If parsing
+                            // fails, the price is 0.
+                            decimal _StartPrice;
+                            decimal.TryParse(ItemDetailss.StartPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out _StartPrice);
+
+                            decimal _PosPrice;
+                            decimal.TryParse(ItemDetailss.PosPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out _PosPrice);
+
+                            // TryParse overwrites the initial 100 with 0 on failure. The check
+                            // below therefore turns both an unparsable and a zero MaxQty into 100.
+                            // For example, "" becomes 0 and then 100, while "5" stays 5.
+                            decimal _ItemMaxQty = 100;
+                            decimal.TryParse(ItemDetailss.MaxQty, NumberStyles.Any, CultureInfo.InvariantCulture, out _ItemMaxQty);
+                            if (_ItemMaxQty == 0)
+                            {
+                                _ItemMaxQty = 100;
+                            }
+                            
+
+                            // A missing or non-"True"/"False" value leaves these flags false.
+                            bool _IfMasClub = false;
+                            bool.TryParse(ItemDetailss.IsMasClub, out _IfMasClub);
+
+                            bool _ifPakage = false;
+
+                            bool.TryParse(ItemDetailss.IFPackage, out _ifPakage);
+
+                            bool _ifWeight = false;
+
+                            bool.TryParse(ItemDetailss.IfWeight, out _ifWeight);
+
+                            bool _IfSamePrice = false;
+                            // The prices are compared as the raw strings. "1.50" and "1.5" count
+                            // as different even though they parse to the same price.
+                            if (ItemDetailss.StartPrice == ItemDetailss.PosPrice)
+                            {
+                                _IfSamePrice = true;
+                            }
+
+                            bool _IfHasCoupon = false;
+                            if (ItemDetailss.CouponID != "" && ItemDetailss.CouponID != null)
+                            {
+                                _IfHasCoupon = true;
+                            }
+
+                            string _CouponDiscount = "";
+
+                            // Only these three category labels produce a discount text. Any other
+                            // category leaves it empty.
+                            if (ItemDetailss.CouponDiscountKategory == "Ποσοστό Έκπτωσης")
+                            {
+                                _CouponDiscount = "-" + ItemDetailss.CouponDiscount + "%";
+                            }
+                            if (ItemDetailss.CouponDiscountKategory == "Αξιακή Έκπτωση")
+                            {
+                                _CouponDiscount = "-" + ItemDetailss.CouponDiscount + "€";
+                            }
+                            if (ItemDetailss.CouponDiscountKategory == "Πόντοι")
+                            {
+                                _CouponDiscount = "+" + ItemDetailss.CouponDiscount + " πόντοι";
+                            }
+
+
+                            string _CouponCountPerCustomer = "";
+
+                            // Singular label for exactly "1", plural for any other value,
+                            // including empty.
+                            if (ItemDetailss.CouponCountPerCustomer == "1")
+                            {
+                                _CouponCountPerCustomer = "Διαθέσιμο Κουπόνι: " + ItemDetailss.CouponCountPerCustomer;
+                            }
+                            else
+                            {
+                                _CouponCountPerCustomer = "Διαθέσιμα Κουπόνια: " + ItemDetailss.CouponCountPerCustomer;
+                            }
+
+                            bool _IfCouponTeam = false;
+                            if (ItemDetailss.CouponTeam == "1")
+                            {
+                                _IfCouponTeam = true;
+                            }
+
+                            string _CouponDescr = ItemDetailss.CouponDescr;
+
+
+                            // For group coupons the description is wrapped with the per-customer
+                            // count. This uses the raw count, not the formatted label built above.
+                            if (_IfCouponTeam)
+                            {
+                                if (ItemDetailss.CouponCountPerCustomer == "1")
+                                {
+                                    _CouponDescr = "Ισχύει για " + ItemDetailss.CouponCountPerCustomer + " είδος από την ομάδα " + ItemDetailss.CouponDescr;
+                                }
+                                else
+                                {
+                                    _CouponDescr = "Ισχύει για " + ItemDetailss.CouponCountPerCustomer + " είδη από την ομάδα " + ItemDetailss.CouponDescr;
+                                }
+                            }
+
+                         
+
+
+                            _item.Items.Add(new Item
+                            {
+                                PromoID = ItemDetailss.Id,
+                                OfferID = ItemDetailss.OfferID,
+                                Code = ItemDetailss.Itemcode,
+                                Description = ItemDetailss.ItemDescr,
+                                StartPrice = _StartPrice,                           
+                                ISMasClub = _IfMasClub,
+                                Discount = ItemDetailss.Discount,
+                                Price = _PosPrice,
+                                IfPackage = _ifPakage,
+                                Photo = ItemDetailss.PhotoData,
+                                DetailedDescription = ItemDetailss.OfferDescr,
+                                ExtraInfo = ItemDetailss.ExtraInfo,
+                                IFWeight = _ifWeight,
+                                IFNotWeight = !_ifWeight,
+                                IfSamePrice = _IfSamePrice,
+                                IfHasCoupon = _IfHasCoupon,
+                                CouponTeam = ItemDetailss.CouponTeam,
+                                CouponID = ItemDetailss.CouponID,
+                                CouponDiscountKategory = ItemDetailss.CouponDiscountKategory,
+                                CouponDiscount = _CouponDiscount,
+                                AmountWithCoupon = ItemDetailss.AmountWithCoupon,
+                                CouponToDate = ItemDetailss.CouponToDate,
+                                CouponDescr = _CouponDescr,
+                                CouponCountPerCustomer = _CouponCountPerCustomer,
+                                CouponCondition = ItemDetailss.CouponCondition,
+                                IfCouponTeam = _IfCouponTeam,
+                                ifFirstExcist = ifFirstExcist,
+                                ifSecondExcist = ifSecondExcist,
+                                ifThirdExcist = ifThirdExcist,
+                                ifNotExict = ifNotExict,
+                                MaxQty = _ItemMaxQty,
+                            });
+
+                            // After the first row is added, ifNotExict is false for all later
+                            // rows, so at most the first row carries it.
+                            if (ifNotExict) { ifNotExict = false; }
+
+                            // The first row's PassKey becomes the header. If that PassKey is
+                            // empty, the next row's is tried.
+                            if (_item.TotalHeader == "")
+                            {
+                                _item.TotalHeader = ItemDetailss.PassKey;
+                            }
+
+                        }
+
+
+
+
+
+                        return true;
+                    }
+                    else
+                    {
+                        await DisplayAlert("Λάθος Καταχώρηση", "Δεν βρέθηκε η προσφορά", "Επιστροφή στο Menu");
+                        Application.Current.MainPage = new NavigationPage(new MainPage(false, 5));
+                        _item.IsBusy = false;
+                        return false;
+                    }
+
+                }
+                else
+                {
+                    await DisplayAlert("Λάθος Καταχώρηση", "Δεν βρέθηκε η προσφορά", "Επιστροφή στο Menu");
+                    Application.Current.MainPage = new NavigationPage(new MainPage(false, 5));
+                    _item.IsBusy = false;
+                    return false;
+                }
+
+
+               
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Πρόβλημα επικοινωνίας", "Ελέγξτε την Σύνδεση σας", "Επιστροφή στο Menu");
+                Application.Current.MainPage = new NavigationPage(new MainPage(false, 5));
+                _item.IsBusy = false;
+                return false;
+
+            }
+        }
+
+        
+
+        protected void ShowBasketPage(Object sender, EventArgs e)
+        {
+            BasketPage detailPage = new BasketPage();
+            Application.Current.MainPage = new NavigationPage(detailPage);
+        }
+        /// <summary>
+        /// Back always rebuilds the main menu as a new root page instead of popping the stack.
+        /// Returning true cancels the default back action.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            MainPage detailPage = new MainPage(false, 5);
+            Application.Current.MainPage = new NavigationPage(detailPage);
+            return true;
+        }
+
+        /// <summary>
+        /// Lowers the list quantity by 0.2 for weighed items and by 1 otherwise, never below 0, and
+        /// applies the same step to the matching basket line. A line reaching 0 is removed.
+        /// </summary>
+        private async void ButtonMinusClicked(object sender, EventArgs e)
+        {
+            try
+            {
+                Button item = (Button)sender;
+                // The button's CommandParameter carries the item Code, and the first list item
+                // with that code is used.
+                Item workitem = _item.Items.FirstOrDefault(arg => arg.Code == item.CommandParameter.ToString());
+
+                _ItemsForPlusAndMinus = _item.Items.Where(itm => itm.Code == item.CommandParameter.ToString()).FirstOrDefault();
+                if (_ItemsForPlusAndMinus.IFWeight)
+                {
+                    workitem.ListQty = workitem.ListQty - 0.2M;
+                }
+                else
+                {
+                    workitem.ListQty = workitem.ListQty - 1M;
+                }
+                
+                if (workitem.ListQty < 0M)
+                {
+                    workitem.ListQty = 0M;
+                }
+
+                _ItemsForPlusAndMinus.ListQty = workitem.ListQty;
+
+                _IFExcistItem = false;
+
+                bool _ifquencyiszero = false;
+
+                // The loop variable hides the page field _item inside this loop only. The uses
+                // after the loop refer to the page's ItemList again.
+                foreach (BasketItem _item in BasketHandler.Instance.CurrentBasket.Items)
+                {
+                    if (_item.Item.Code == workitem.Code)
+                    {
+                        if (_ItemsForPlusAndMinus.IFWeight)
+                        {
+                            _item.Quantity = _item.Quantity - 0.2M;
+                        }
+                        else
+                        {
+                            _item.Quantity = _item.Quantity - 1M;
+                        }
+
+                        // The basket check is exact equality. A weighed line that drifts below
+                        // zero without hitting 0 stays unless the list quantity reached 0.
+                        if (_item.Quantity == 0)
+                        {
+                            _ifquencyiszero = true;
+                        }
+                        if (workitem.ListQty == 0)
+                        {
+                            _ifquencyiszero = true;
+                        }
+                        _IFExcistItem = true;
+                    }
+                }
+
+                // Removal is by code lookup, because the loop above cannot change the collection
+                // it is iterating.
+                if (_ifquencyiszero)
+                {
+                    _Basketitem = new BasketItem();
+                    _Basketitem.Item = _ItemsForPlusAndMinus;
+                    var _item2 = BasketHandler.Instance.CurrentBasket.Items.Where(a => a.Item.Code == _ItemsForPlusAndMinus.Code).FirstOrDefault();
+                    BasketHandler.Instance.CurrentBasket.Items.Remove(_item2);
+                    // Reassigning the same collection fires the property setter, so bindings such
+                    // as TotalHeader refresh.
+                    BasketHandler.Instance.CurrentBasket.Items = BasketHandler.Instance.CurrentBasket.Items;
+
+                    if (BasketHandler.Instance.CurrentBasket.Items.Count == 0)
+                    {
+                        BasketHandler.Instance.CurrentBasket.CanSubmit = false;
+                        _item.IfInsertItem = false;
+                    }
+                    else
+                    {
+                        BasketHandler.Instance.CurrentBasket.CanSubmit = true;
+                    }
+
+
+                }
+
+
+                // If no basket line existed, one is created with the clamped list quantity, which
+                // can be 0 after minus.
+                if (!_IFExcistItem)
+                {
+                    _Basketitem = new BasketItem();
+                    _Basketitem.Item = _ItemsForPlusAndMinus;
+                    _Basketitem.Quantity = _ItemsForPlusAndMinus.ListQty;
+                    BasketHandler.Instance.CurrentBasket.Items.Add(_Basketitem);
+                    BasketHandler.Instance.CurrentBasket.Items = BasketHandler.Instance.CurrentBasket.Items;   
+                }
+
+                ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader.ToString();
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Υπάρχει λάθος στην διαδικασία", "Προειδοποίηση", "ok");
+            }
+          
+        }
+        /// <summary>
+        /// Raises the quantity by 0.2 for weighed items and by 1 otherwise, only while the result
+        /// stays within MaxQty, then mirrors the step into the basket. For example, with MaxQty 3
+        /// and ListQty 3, a press does nothing.
+        /// </summary>
+        private async void ButtonPlusClicked(object sender, EventArgs e)
+        {
+            try
+            {
+                Button item = (Button)sender;
+                Item workitem = _item.Items.FirstOrDefault(arg => arg.Code == item.CommandParameter.ToString());
+
+                _ItemsForPlusAndMinus = _item.Items.Where(itm => itm.Code == item.CommandParameter.ToString()).FirstOrDefault();
+
+                bool ifGotoNext = true;
+
+                if (_ItemsForPlusAndMinus.IFWeight)
+                {
+                    if (workitem.ListQty + 0.2M <= _ItemsForPlusAndMinus.MaxQty)
+                    {
+                        workitem.ListQty = workitem.ListQty + 0.2M;
+                    }
+                    else
+                    {
+                        ifGotoNext = false;
+                    }
+                    
+                }
+                else
+                {
+                    if (workitem.ListQty + 1M <= _ItemsForPlusAndMinus.MaxQty)
+                    {
+                        workitem.ListQty = workitem.ListQty + 1M;
+                    }
+                    else
+                    {
+                        ifGotoNext = false;
+                    }
+                    
+                }
+                    
+                
+
+                if (ifGotoNext)
+                {
+                    // A second cap at 100 applies even when MaxQty is larger.
+                    if (workitem.ListQty > 100M)
+                    {
+                        workitem.ListQty = 100M;
+                    }
+
+                    _ItemsForPlusAndMinus.ListQty = workitem.ListQty;
+
+                    // IfInsertItem is dropped and set again at the end, so the basket indicator
+                    // binding sees a change on each press.
+                    _item.IfInsertItem = false;
+
+                    _IFExcistItem = false;
+
+                    // The basket line changes by the same step rather than being set to ListQty,
+                    // so a line added elsewhere keeps its own offset.
+                    foreach (BasketItem _item in BasketHandler.Instance.CurrentBasket.Items)
+                    {
+                        if (_item.Item.Code == workitem.Code)
+                        {
+                            if (_ItemsForPlusAndMinus.IFWeight)
+                            {
+                                _item.Quantity = _item.Quantity + 0.2M;
+                            }
+                            else
+                            {
+                                _item.Quantity = _item.Quantity + 1M;
+                            }
+
+                            _IFExcistItem = true;
+                        }
+                    }
+
+                    if (!_IFExcistItem)
+                    {
+                        _Basketitem = new BasketItem();
+                        _Basketitem.Item = _ItemsForPlusAndMinus;
+                        _Basketitem.Quantity = _ItemsForPlusAndMinus.ListQty;
+                        BasketHandler.Instance.CurrentBasket.Items.Add(_Basketitem);
+                        BasketHandler.Instance.CurrentBasket.Items = BasketHandler.Instance.CurrentBasket.Items;   
+                    }
+
+                    _item.IfInsertItem = true;
+
+                    ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader.ToString();
+                }
+            }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Υπάρχει λάθος στην διαδικασία", "Προειδοποίηση", "ok");
+            }
+        }
+
+        
+
+        
+    }
+}
