@@ -22,10 +22,10 @@ namespace DorraVex
         private string _Host = string.Empty;
         
         /////////////////////////////////////////////////////////////////////////////
-        private AltaNiaWebClient()
+        protected AltaNiaWebClient( string url = null )
         {
             _wc = new HttpClient();
-            _wc.BaseAddress = new Uri( AppConstants.CouponsUrl );
+            _wc.BaseAddress = new Uri( url ?? AppConstants.CouponsUrl );
             // Two minutes overrides HttpClient's default timeout; a slower reply surfaces as a
             // cancellation exception rather than a status code.
             _wc.Timeout = TimeSpan.FromMinutes( 2 );

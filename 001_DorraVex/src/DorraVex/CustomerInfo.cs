@@ -456,7 +456,7 @@ namespace DorraVex
                     break;
                 case CustomerInfoMode.EDIT:
                     InCreateMode = false;
-                    if (LoginModel.Model.CurrentCustomer != null)
+                    if (LoginModel.Model.CurrentCustomerCoupon != null)
                         MasCardCode = LoginModel.Model.MasCardCode;
                     break;
                 case CustomerInfoMode.VIEW:

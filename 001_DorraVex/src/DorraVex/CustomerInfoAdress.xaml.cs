@@ -660,7 +660,7 @@ namespace DorraVex
 
       
             // The card code is copied only when a current customer exists; otherwise it stays "".
-            if (LoginModel.Model.CurrentCustomer != null)
+            if (LoginModel.Model.CurrentCustomerCoupon != null)
             {
                 MasCardCode = LoginModel.Model.MasCardCode;
             }

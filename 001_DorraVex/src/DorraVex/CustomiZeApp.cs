@@ -41,7 +41,7 @@ namespace DorraVex
         void RegisterEvent(string eCategory, string eAction, string eLabel, long eNumber);
         void RegisterSocial(string sAction, string sNetwork, string sTarget);
         void RegisterTransaction(string tTransactionID, string tAffiliate, double tRevenue, double tTax, double tShipping);
-        void RegisterException(string Description, int Severity);
+        void RegisterException(string Description, int Severity = 0);
         void RegisterTiming(string Category, long Elapsed, string Name, string Label);
     }
 

@@ -5,6 +5,8 @@ namespace DorraVex
 {
     public class JSonHandler
     {
+        public static JSonHandler Instance { get { return Singleton<JSonHandler>.Instance; } }
+
         public string Serialize<T>(T obj)
         {
             using (var memoryStream = new MemoryStream())

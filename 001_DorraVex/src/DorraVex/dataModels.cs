@@ -12,12 +12,21 @@ namespace DorraVex
     /// </summary>
     public enum CustomerInfoMode
     {
-        CREATE, EDIT
+        CREATE, EDIT, VIEW
     }
 
     public enum CustomerAddressMode
     {
         Adress1, Adress2
+    }
+
+    /// <summary>
+    /// Pages that lead back to the menu. The menu reads its number as the card's PIN status,
+    /// where 5, which every other back button passes, means none known.
+    /// </summary>
+    public enum AppPagesEnum
+    {
+        Basket = 5
     }
 
 
