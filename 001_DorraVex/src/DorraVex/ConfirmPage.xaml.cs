@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
-using ESAnalytics;
-using DorraVex.Models;
+using static DorraVex.ESAnalytics;
 using System.Globalization;
 
 using Xamarin.Forms;

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.PlatformConfiguration;
-using PrivemexResourceFiles;
 using WcfScanAndShopWithCoupons;
 
 namespace DorraVex

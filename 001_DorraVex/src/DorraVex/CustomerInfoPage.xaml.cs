@@ -5,7 +5,6 @@ using Xamarin.Forms;
 using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 using Xamarin.Forms.Xaml;
-using AppString;
 
 namespace DorraVex
 {

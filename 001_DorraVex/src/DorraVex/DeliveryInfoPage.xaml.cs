@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
 using Xamarin.Forms.Xaml;
-using ESAnalytics;
+using static DorraVex.ESAnalytics;
 
 namespace DorraVex
 {

@@ -10,7 +10,6 @@ using System.Collections.ObjectModel;
 
 namespace DorraVex
 {
-	[XamlFilePath("Views/ItemPage.xaml")]
 	public partial class ItemPage : AppPage
 	{
         private BasketItem _item;

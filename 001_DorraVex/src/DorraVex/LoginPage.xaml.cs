@@ -150,14 +150,14 @@ namespace DorraVex
                     return;
                 }
 
-                WcfLorvitixScanApp.CustCheckDataContract cust = new WcfLorvitixScanApp.CustCheckDataContract()
+                WcfLorvitixScanApp.CustCheckDataContract custPin = new WcfLorvitixScanApp.CustCheckDataContract()
                 {
                     Customerid = LoginModel.Model.MasCardCode,
                     PassKey = AppConstants.PassKey,
                     Pin = LoginModel.Model.Pin
                 };
 
-                string Pincheck = await ESWebClient.Client.ExecPostCallJson("GetCustomerPin/", Singleton<JSonHandler>.Instance.Serialize(cust));
+                string Pincheck = await ESWebClient.Client.ExecPostCallJson("GetCustomerPin/", Singleton<JSonHandler>.Instance.Serialize(custPin));
 
                 if (bool.Parse(Singleton<JSonHandler>.Instance.Deserialize<string>(Pincheck)))
                 {

@@ -10,7 +10,6 @@ using System.Globalization;
 
 namespace DorraVex
 {
-    [XamlFilePath("Views/OrdersPage.xaml")]
     public partial class OrdersPage : AppPage
     {
         HistoricOrders _Orders;

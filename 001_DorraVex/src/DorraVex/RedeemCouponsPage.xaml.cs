@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Scandit.BarcodePicker.Unified.Abstractions;
 using System.Runtime.Serialization.Json;
-using DorraVex.ServiceMarketing;
 using Scandit.BarcodePicker.Unified;
 using WcfScanAndShopWithCoupons;
 using Xamarin.Forms;

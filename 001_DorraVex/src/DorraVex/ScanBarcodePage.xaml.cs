@@ -10,7 +10,7 @@ using System.Globalization;
 using Scandit.BarcodePicker.Unified;
 using Scandit.BarcodePicker.Unified.Abstractions;
 using System.Collections.ObjectModel;
-using ESAnalytics;
+using static DorraVex.ESAnalytics;
 
 
 
@@ -38,13 +38,25 @@ namespace DorraVex
         private bool IfReloadFromOrder = false;
         private bool IFSearchBool = false;
         private bool IfShowOnlyCoupons = false;
+        private string _Operation;
 
         /// <summary>
         /// Builds the offer list for one scanned item; the page binds to _item, whose IsBusy stays
         /// true until LoadData finishes successfully.
         /// </summary>
-        public ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC)
+        public ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC) : this(itemDC, "SearchBarcodeWithCouponsMaxQty/", false, false, false, itemDC.ItemDescr)
         {
+        }
+
+        /// <summary>
+        /// ItemListPage loads a list's offers through another operation, with its flags.
+        /// </summary>
+        protected ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC, string operation, bool ifFromScanner, bool ifShowOnlyCoupons, bool ifSearch, string searchText)
+        {
+            _Operation = operation;
+            IfFromScannerCheck = ifFromScanner;
+            IfShowOnlyCoupons = ifShowOnlyCoupons;
+            IFSearchBool = ifSearch;
             InitializeComponent();
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
@@ -68,7 +80,7 @@ namespace DorraVex
             // PassKey.
             _item.TotalHeader = "";
             _ItemsDataContract = itemDC;
-            OrderItem = itemDC.ItemDescr;
+            OrderItem = searchText;
 
            
             // Loading runs after construction on the UI thread, because LoadData may show alerts
@@ -98,7 +110,7 @@ namespace DorraVex
         {
             try
             {
-                var Items = await AltaNiaWebClient.Client.ExecPostCallJson("SearchBarcodeWithCouponsMaxQty/", Singleton<JSonHandler>.Instance.Serialize(_ItemsDataContract));
+                var Items = await AltaNiaWebClient.Client.ExecPostCallJson(_Operation, Singleton<JSonHandler>.Instance.Serialize(_ItemsDataContract));
                 var ItemList = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(Items));
 
                 if (ItemList != null)
@@ -368,7 +380,7 @@ namespace DorraVex
         /// Lowers the list quantity by 0.2 for weighed items and by 1 otherwise, never below 0, and
         /// applies the same step to the matching basket line. A line reaching 0 is removed.
         /// </summary>
-        private async void ButtonMinusClicked(object sender, EventArgs e)
+        protected async void ButtonMinusClicked(object sender, EventArgs e)
         {
             try
             {
@@ -477,7 +489,7 @@ namespace DorraVex
         /// stays within MaxQty, then mirrors the step into the basket. For example, with MaxQty 3
         /// and ListQty 3, a press does nothing.
         /// </summary>
-        private async void ButtonPlusClicked(object sender, EventArgs e)
+        protected async void ButtonPlusClicked(object sender, EventArgs e)
         {
             try
             {
@@ -573,5 +585,10 @@ namespace DorraVex
         
 
         
+    }
+
+    // The promotions an order came from; the page only declares a field of it.
+    public class Promotions
+    {
     }
 }
