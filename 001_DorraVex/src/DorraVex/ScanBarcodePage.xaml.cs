@@ -380,7 +380,7 @@ namespace DorraVex
         /// Lowers the list quantity by 0.2 for weighed items and by 1 otherwise, never below 0, and
         /// applies the same step to the matching basket line. A line reaching 0 is removed.
         /// </summary>
-        protected async void ButtonMinusClicked(object sender, EventArgs e)
+        private async void ButtonMinusClicked(object sender, EventArgs e)
         {
             try
             {
@@ -489,7 +489,7 @@ namespace DorraVex
         /// stays within MaxQty, then mirrors the step into the basket. For example, with MaxQty 3
         /// and ListQty 3, a press does nothing.
         /// </summary>
-        protected async void ButtonPlusClicked(object sender, EventArgs e)
+        private async void ButtonPlusClicked(object sender, EventArgs e)
         {
             try
             {
@@ -587,7 +587,7 @@ namespace DorraVex
         
     }
 
-    // The promotions an order came from; the page only declares a field of it.
+    // Named only by ScanBarcodePage's _PromoOrderItems field, which nothing reads or sets.
     public class Promotions
     {
     }
