@@ -10,7 +10,7 @@ using System.Globalization;
 using Scandit.BarcodePicker.Unified;
 using Scandit.BarcodePicker.Unified.Abstractions;
 using System.Collections.ObjectModel;
-using ESAnalytics;
+using static DorraVex.ESAnalytics;
 
 
 
@@ -38,13 +38,25 @@ namespace DorraVex
         private bool IfReloadFromOrder = false;
         private bool IFSearchBool = false;
         private bool IfShowOnlyCoupons = false;
+        private string _Operation;
 
         /// <summary>
         /// Builds the offer list for one scanned item; the page binds to _item, whose IsBusy stays
         /// true until LoadData finishes successfully.
         /// </summary>
-        public ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC)
+        public ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC) : this(itemDC, "SearchBarcodeWithCouponsMaxQty/", false, false, false, itemDC.ItemDescr)
         {
+        }
+
+        /// <summary>
+        /// ItemListPage loads a list's offers through another operation, with its flags.
+        /// </summary>
+        protected ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC, string operation, bool ifFromScanner, bool ifShowOnlyCoupons, bool ifSearch, string searchText)
+        {
+            _Operation = operation;
+            IfFromScannerCheck = ifFromScanner;
+            IfShowOnlyCoupons = ifShowOnlyCoupons;
+            IFSearchBool = ifSearch;
             InitializeComponent();
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
@@ -68,7 +80,7 @@ namespace DorraVex
             // PassKey.
             _item.TotalHeader = "";
             _ItemsDataContract = itemDC;
-            OrderItem = itemDC.ItemDescr;
+            OrderItem = searchText;
 
            
             // Loading runs after construction on the UI thread, because LoadData may show alerts
@@ -98,7 +110,7 @@ namespace DorraVex
         {
             try
             {
-                var Items = await AltaNiaWebClient.Client.ExecPostCallJson("SearchBarcodeWithCouponsMaxQty/", Singleton<JSonHandler>.Instance.Serialize(_ItemsDataContract));
+                var Items = await AltaNiaWebClient.Client.ExecPostCallJson(_Operation, Singleton<JSonHandler>.Instance.Serialize(_ItemsDataContract));
                 var ItemList = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(Items));
 
                 if (ItemList != null)
@@ -573,5 +585,10 @@ namespace DorraVex
         
 
         
+    }
+
+    // Named only by ScanBarcodePage's _PromoOrderItems field, which nothing reads or sets.
+    public class Promotions
+    {
     }
 }
