@@ -76,7 +76,8 @@ namespace Android.Gms.Analytics
                 sent[field.Key] = field.Value;
             }
             Hits.Add(sent);
-            Host.Print("analytics: " + string.Join(" ", sent.Where(p => p.Key != "aid" && p.Key != "av").Select(p => p.Key + "=" + p.Value)));
+            // One line on the phone: each value up to its first line break.
+            Host.Print("analytics: " + string.Join(" ", sent.Where(p => p.Key != "aid" && p.Key != "av").Select(p => p.Key + "=" + (p.Value ?? "").Split('\n')[0].TrimEnd())));
         }
     }
 

@@ -64,7 +64,19 @@ namespace Android.App
             OnStart();
         }
 
+        /// <summary>
+        /// How Android ends an activity.
+        /// </summary>
+        public void PerformDestroy()
+        {
+            OnDestroy();
+        }
+
         protected virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        protected virtual void OnDestroy()
         {
         }
 

@@ -286,11 +286,11 @@ namespace Xamarin.Forms.Platform.Android
         public Application LoadedApplication { get; private set; }
 
         /// <summary>
-        /// An alert or action sheet is open, waiting for Answer.
+        /// The alerts and action sheets open, waiting for Answer.
         /// </summary>
-        public bool HasDialog
+        public int DialogCount
         {
-            get { lock (_Dialogs) { return _Dialogs.Count > 0; } }
+            get { lock (_Dialogs) { return _Dialogs.Count; } }
         }
 
         protected void LoadApplication(Application application)
@@ -306,6 +306,26 @@ namespace Xamarin.Forms.Platform.Android
         {
             base.OnStart();
             LoadedApplication?.SendStart();
+        }
+
+        /// <summary>
+        /// Its dialogs close with the activity, as if cancelled.
+        /// </summary>
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
+            Dialog[] open;
+            lock (_Dialogs)
+            {
+                open = _Dialogs.ToArray();
+                _Dialogs.Clear();
+            }
+            foreach (Dialog dialog in open)
+            {
+                dialog.Result(null);
+            }
         }
 
         /// <summary>
