@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 using Android.Content;
 using Android.OS;
@@ -205,7 +206,7 @@ namespace Android.App
                     {
                         _Values[change.Key] = change.Value;
                     }
-                    File.WriteAllText(_Path, JsonSerializer.Serialize(_Sets));
+                    File.WriteAllText(_Path, JsonSerializer.Serialize(_Sets, new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping }));
                 }
             }
         }

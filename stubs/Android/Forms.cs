@@ -297,7 +297,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             LoadedApplication = application;
             MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, a) =>
-                Open("alert: " + a.Title + ": " + a.Message, new[] { a.Accept, a.Cancel }, button => a.SetResult(button == a.Accept)));
+                Open("alert: " + (string.IsNullOrEmpty(a.Title) ? "" : a.Title + ": ") + a.Message, new[] { a.Accept, a.Cancel }, button => a.SetResult(button == a.Accept)));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, a) =>
                 Open("action sheet: " + a.Title, a.Buttons.Concat(new[] { a.Destruction, a.Cancel }).ToArray(), a.SetResult));
         }
