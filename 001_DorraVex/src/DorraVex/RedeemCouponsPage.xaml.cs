@@ -178,6 +178,8 @@ namespace DorraVex
                                         _CouponsBasket.CountGifts = _CouponsBasket.CountGifts + 1;
                                     }                                    
                                 }
+                                RemainingPayAmount = AppConstants.BasketSumAmount - _CouponsBasket.SumAmount;
+                                RemainPayAmountLabel.Text = "Πληρωτέο Συναλλαγής : " + RemainingPayAmount.ToString("0.00") + "€";
                             }
                         }
                     }
