@@ -256,6 +256,8 @@ namespace DorraVex.Tests
                 string placed = Run(phone, "back", "tap SubmitOrderButton");
                 Assert.Contains("alert: Η παραγγελία καταχωρήθηκε: Αριθμός παραγγελίας: ", placed);
                 Assert.Contains(", πληρωτέο: 12.50€", placed);
+                Assert.Contains("ta=ScanAndShop tr=12.5 tt=0 ts=0", placed);
+                Assert.Contains("firebase: ecommerce_purchase", placed);
                 Assert.Contains("page: MainPage", phone.Run("answer ok"));
                 Assert.Empty(BasketHandler.Instance.CurrentBasket.Items);
                 Assert.Contains("| 22.50 | Καταχωρήθηκε, παράδοση Τετάρτη 09:00-12:00, Κηφισίας 7", Run(phone, "tap OrdersButton", "show"));
