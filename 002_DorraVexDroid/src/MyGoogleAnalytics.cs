@@ -228,7 +228,7 @@ namespace DorraVex.Droid
             bool bFound = false;
 
             if (screenName == "BasketPage" || screenName == "ConfirmPage" || screenName == "DeleteBasket") { screenClass = "BasketClass"; bFound = true; }
-            if (!bFound) { if (screenName == "CustomerInfoAddress" || screenName == "CustomerInfoAfmPage" || screenName == "CustomerInfoPage") { screenClass = "CustomersClass"; bFound = true; } }
+            if (!bFound) { if (screenName == "CustomerInfoAdress" || screenName == "CustomerInfoAfmPage" || screenName == "CustomerInfoPage") { screenClass = "CustomersClass"; bFound = true; } }
             if (!bFound) { if (screenName == "DeliveryInfoPage" || screenName == "DeliveryTimePage" || screenName == "CompleteOrder") { screenClass = "DeliveryClass"; bFound = true; } }
             if (!bFound) { if (screenName == "ItemListPage" || screenName == "ItemPage" || screenName == "ScanBarcodePage") { screenClass = "ItemsClass"; bFound = true; } }
             if (!bFound) { if (screenName == "LoginPage") { screenClass = "LoginClass"; bFound = true; } }

@@ -137,10 +137,10 @@ namespace DorraVex.Tests
         {
             using (Phone.Phone phone = LoggedIn("1000001", "1234"))
             {
-                string offers = Run(phone, "tap ScanButton", "scan 5201234567894 EAN13", "tap PlusButton 1", "show");
+                string offers = Run(phone, "tap ScanButton", "scan 5201234567894 EAN13", "tap PlusButton 1", "tap PlusButton 1", "show");
                 Assert.Contains("[0] Γάλα φρέσκο 1L | 1.20 | MinusButton - | 0 | PlusButton +", offers);
-                Assert.Contains("[1] Γάλα φρέσκο 1L (6 τεμ.) | 6.90 | MinusButton - | 1 | PlusButton +", offers);
-                Assert.Contains("Button ShowBasketItems \"Καλάθι: 1 είδη, 6.90€\"", offers);
+                Assert.Contains("[1] Γάλα φρέσκο 1L (6 τεμ.) | 6.90 | MinusButton - | 2 | PlusButton +", offers);
+                Assert.Contains("Button ShowBasketItems \"Καλάθι: 1 είδη, 13.80€\"", offers);
 
                 Assert.Contains("[0] Μοσχάρι νουά (κιλό) | 12.90 | MinusButton - | 0.2 | PlusButton +",
                     Run(phone, "back", "tap ScanButton", "scan 20123451 EAN8", "tap PlusButton 0", "show"));
@@ -181,7 +181,7 @@ namespace DorraVex.Tests
                 Assert.Contains("alert: Να διαγραφούν όλα τα είδη;", phone.Run("tap EmptyCard"));
                 string empty = Run(phone, "answer Ναι", "show");
                 Assert.Contains("ListView listView 0 rows", empty);
-                Assert.Contains("Button SubmitOrder \"\" disabled", empty);
+                Assert.Contains("Button SubmitOrder \"Συνέχεια\" disabled", empty);
             }
         }
 
@@ -246,7 +246,9 @@ namespace DorraVex.Tests
                 Assert.Contains("Label RemainPayAmountLabel \"Πληρωτέο Συναλλαγής : 22.50€\"", Run(phone, "tap CouponsButton", "show"));
                 Assert.Contains("alert: Δεν βρέθηκε η δωροεπιταγή/διατακτική", Run(phone, "type BarcodeText 123", "tap AddBarcodeButton"));
                 Assert.Contains("alert: Η δωροεπιταγή/διατακτική έχει ήδη χρησιμοποιηθεί", Run(phone, "answer ok", "type BarcodeText 2000000000046", "tap AddBarcodeButton"));
-                Run(phone, "answer ok", "type BarcodeText 2000000000015", "tap AddBarcodeButton");
+                Assert.Contains("alert: Η αξία των διατακτικών - δωροεπιταγών ξεπερνάει την αξία της συναλλαγής", Run(phone, "answer ok", "type BarcodeText 2000000000039", "tap AddBarcodeButton"));
+                Assert.Contains("ListView CouponsList 0 rows", Run(phone, "answer ok", "show"));
+                Run(phone, "type BarcodeText 2000000000015", "tap AddBarcodeButton");
                 Assert.Contains("alert: Η αξία των διατακτικών - δωροεπιταγών ξεπερνάει την αξία της συναλλαγής", Run(phone, "type BarcodeText 2000000000039", "tap AddBarcodeButton"));
                 string vouchers = Run(phone, "answer ok", "show");
                 Assert.Contains("ListView CouponsList 1 rows", vouchers);

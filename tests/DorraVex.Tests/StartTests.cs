@@ -65,12 +65,12 @@ namespace DorraVex.Tests
         {
             string prefs = NewPrefs();
             RunPhone(prefs, "type MasCardCodeEntry 1000001", "tap LoginButton", "type PinEntry 1234", "toggle SaveLoginSwitch",
-                "tap LoginButton", "tap ScanButton", "scan 5201234567894 EAN13", "tap PlusButton 0");
+                "tap LoginButton", "tap ScanButton", "scan 5201234567894 EAN13", "tap PlusButton 0", "tap PlusButton 0");
 
             string again = RunPhone(prefs, "show", "tap LoginButton", "tap BasketButton", "show");
             Assert.Contains("Entry MasCardCodeEntry \"1000001\"", again);
             Assert.Contains("Entry PinEntry \"1234\" enabled visible", again);
-            Assert.Contains("[0] Γάλα φρέσκο 1L | 1", again);
+            Assert.Contains("[0] Γάλα φρέσκο 1L | 2", again);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using Xamarin.Forms;
@@ -14,12 +15,11 @@ namespace DorraVex
         private ObservableCollection<BasketItem> _Items = new ObservableCollection<BasketItem>();
         private bool _CanSubmit;
         private bool _IsBusy;
-        private string _TotalHeader = "";
 
         /// <summary>
-        /// The pages change the lines in place and then reassign Items = Items. That reassignment
-        /// stores the basket under "basket_pref", so it comes back at the next start. Every set
-        /// recounts TotalHeader.
+        /// The pages reassign Items = Items after adding or removing lines. That reassignment, and
+        /// a change of a line's value in the shopper's basket, store the basket under
+        /// "basket_pref", so it comes back at the next start.
         /// </summary>
         public ObservableCollection<BasketItem> Items
         {
@@ -29,16 +29,35 @@ namespace DorraVex
                 bool ifSameItems = (_Items == value);
                 _Items = value;
                 NotifyPropertyChanged("Items");
-                TotalHeader = "Καλάθι: " + _Items.Count + " είδη, " + _Items.Sum(p => p.Value).ToString("0.00") + "€";
+                NotifyPropertyChanged("TotalHeader");
+                foreach (BasketItem line in _Items)
+                {
+                    line.PropertyChanged -= OnLineChanged;
+                    line.PropertyChanged += OnLineChanged;
+                }
 
                 if (ifSameItems)
                 {
-                    IDeviceFeatures deviceFeatures = DependencyService.Get<IDeviceFeatures>();
-                    if (deviceFeatures != null)
-                    {
-                        deviceFeatures.SetPreference("basket_pref", Singleton<JSonHandler>.Instance.Serialize(this));
-                    }
+                    Store();
                 }
+            }
+        }
+
+        private void OnLineChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "Value" && BasketHandler.Instance.CurrentBasket == this)
+            {
+                NotifyPropertyChanged("TotalHeader");
+                Store();
+            }
+        }
+
+        private void Store()
+        {
+            IDeviceFeatures deviceFeatures = DependencyService.Get<IDeviceFeatures>();
+            if (deviceFeatures != null)
+            {
+                deviceFeatures.SetPreference("basket_pref", Singleton<JSonHandler>.Instance.Serialize(this));
             }
         }
 
@@ -57,13 +76,12 @@ namespace DorraVex
         }
 
         /// <summary>
-        /// The count and total of the lines, as the scan pages show it.
+        /// The count and total of the lines as they are now, as the scan pages show it.
         /// </summary>
         [IgnoreDataMember]
         public string TotalHeader
         {
-            get { return _TotalHeader; }
-            set { SetProperty(ref _TotalHeader, value); }
+            get { return "Καλάθι: " + _Items.Count + " είδη, " + _Items.Sum(p => p.Value).ToString("0.00") + "€"; }
         }
     }
 }

@@ -160,7 +160,7 @@ namespace DorraVex
                                 _CouponsBasket.SumAmount = 0;
                                 _CouponsBasket.CountGifts = 0;
                                 _CouponsBasket.Items.Clear();
-                                if (ItemDeleteData.Count > 0)
+                                if (ItemDeleteData.Count > 0 && ItemDeleteData[0].IfOkFromService)
                                 {
                                     foreach (DiscountPaymentsPreOrderDataContract Item in ItemDeleteData)
                                     {
