@@ -311,7 +311,7 @@ namespace DorraVex.Tests
             {
                 phone.Run("tap DetailsButton");
                 Shows(phone, "Label Address2Label \"Γραφείο\" enabled visible");
-                phone.Run("tap Address3Button");
+                Assert.Contains("firebase: screen CustomerInfoAdress (CustomersClass)", phone.Run("tap Address3Button"));
                 Shows(phone, "Entry Address2DescrEntry \"Γραφείο\"");
                 Assert.Contains("alert: Λάθος καταχώρηση: Δεν έχουν καταχωρηθεί όλα τα στοιχεία", Run(phone, "type Address3DescrEntry Εξοχικό", "tap SubmitButton"));
                 Assert.Contains("page: CustomerInfoPage", Run(phone, "answer ok", "type Address3Entry Ποσειδώνος", "type AddressNo3Entry 3", "type Zip3Entry 11527",
