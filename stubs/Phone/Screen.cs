@@ -1,12 +1,12 @@
 // Part of the phone stand-in: its screen. After each message of the main thread it catches up with the
-// visible page as a renderer does (appearing / disappearing, page changes and web pages printed), and
-// it finds, describes and touches the views of that page.
+// visible page as a renderer does (appearing / disappearing, page changes and web pages printed,
+// requested scrolls finished), and it finds, describes and touches the views of that page.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Text;
 using Android.App;
+using Scandit.BarcodePicker.Unified;
 using Xamarin.Forms;
 
 namespace DorraVex.Phone
@@ -47,16 +47,35 @@ namespace DorraVex.Phone
                 {
                     Host.Print("web: " + (web.Source as UrlWebViewSource)?.Url);
                 }
+                foreach (ScrollView scroll in Views(page).OfType<ScrollView>())
+                {
+                    ((IScrollViewController)scroll).ScrollToRequested -= Scroll;
+                    ((IScrollViewController)scroll).ScrollToRequested += Scroll;
+                }
                 comes.SendAppearing();
             }
         }
 
+        /// <summary>
+        /// A requested scroll is carried out and reported finished, as the ScrollView's renderer does.
+        /// </summary>
+        static void Scroll(object sender, ScrollToRequestedEventArgs e)
+        {
+            var scroll = (ScrollView)sender;
+            Point to = e.Mode == ScrollToMode.Element ? scroll.GetScrollPositionForElement((VisualElement)e.Element, e.Position) : new Point(e.ScrollX, e.ScrollY);
+            scroll.SetScrolledPosition(to.X, to.Y);
+            scroll.SendScrollFinished();
+        }
+
+        /// <summary>
+        /// The views on screen: nothing inside a hidden layout, nor a list's rows.
+        /// </summary>
         static IEnumerable<Element> Views(Element element)
         {
             foreach (Element child in ((IElementController)element).LogicalChildren)
             {
                 yield return child;
-                if (!(child is ListView))
+                if (!(child is ListView) && (child as VisualElement)?.IsVisible != false)
                 {
                     foreach (Element view in Views(child))
                     {
@@ -78,6 +97,10 @@ namespace DorraVex.Phone
         {
             Page page = VisiblePage;
             var text = new StringBuilder(page.GetType().Name + (string.IsNullOrEmpty(page.Title) ? "" : " \"" + page.Title + "\""));
+            if (ScanditService.BarcodePicker.Scanning != null)
+            {
+                text.Insert(0, "camera: open, scanning " + string.Join(", ", ScanditService.BarcodePicker.Scanning.OrderBy(s => s)) + "\n");
+            }
             foreach (Element view in Views(page).Where(v => v.StyleId != null || !(v is Layout)))
             {
                 text.Append("\n  " + Describe(view));
@@ -110,14 +133,9 @@ namespace DorraVex.Phone
                 case Button button: value = Quote(button.Text); break;
                 case InputView input: value = Quote(input.Text); break;
                 case Switch toggle: value = toggle.IsToggled ? "on" : "off"; break;
-                case CheckBox check: value = check.IsChecked ? "checked" : "unchecked"; break;
                 case Picker picker: value = "[" + string.Join(" | ", picker.Items) + "] selected " + picker.SelectedIndex; break;
-                case DatePicker date: value = date.Date.ToString("d", CultureInfo.InvariantCulture); break;
-                case Stepper stepper: value = stepper.Value.ToString(CultureInfo.InvariantCulture); break;
                 case ActivityIndicator busy: value = busy.IsRunning ? "running" : "stopped"; break;
                 case WebView web: value = (web.Source as UrlWebViewSource)?.Url; break;
-                case Image image: value = image.Source?.ToString(); break;
-                case ImageButton imageButton: value = imageButton.Source?.ToString(); break;
                 case ListView list: value = list.TemplatedItems.Count + " rows"; break;
                 default: value = null; break;
             }
@@ -147,7 +165,7 @@ namespace DorraVex.Phone
 
         /// <summary>
         /// The view of that x:Name on the visible page, else the one showing that text; with a row, the
-        /// one inside that row of a list.
+        /// one inside that row of a list. A hidden view can't be touched.
         /// </summary>
         Element Find(string name, int row = -1)
         {
@@ -157,9 +175,10 @@ namespace DorraVex.Phone
                 views = views.OfType<ListView>().Where(l => row < l.TemplatedItems.Count).SelectMany(l => l.TemplatedItems[row] is ViewCell c ? new Element[] { c.View }.Concat(Views(c.View)) : Enumerable.Empty<Element>());
             }
             views = views.ToList();
-            return views.FirstOrDefault(v => v.StyleId == name)
+            Element found = views.FirstOrDefault(v => v.StyleId == name)
                 ?? views.FirstOrDefault(v => (v as Button)?.Text == name || (v as MenuItem)?.Text == name || (v as Label)?.Text == name)
                 ?? throw new NoSuchThing("no view " + name + (row >= 0 ? " in row " + row : "") + " on " + VisiblePage.GetType().Name);
+            return (found as VisualElement)?.IsVisible != false ? found : throw new NoSuchThing(name + " is hidden");
         }
 
         T Find<T>(string name) where T : Element
@@ -185,11 +204,7 @@ namespace DorraVex.Phone
         void Tap(string name, int row)
         {
             Element view = Find(name, row);
-            if (view is VisualElement visual && !visual.IsVisible)
-            {
-                Host.Print(name + " is hidden");
-            }
-            else if (view is VisualElement enabled && !enabled.IsEnabled || view is MenuItem item && !item.IsEnabled)
+            if (view is VisualElement enabled && !enabled.IsEnabled || view is MenuItem item && !item.IsEnabled)
             {
                 Host.Print(name + " is disabled");
             }
@@ -201,13 +216,6 @@ namespace DorraVex.Phone
             {
                 ((IMenuItemController)menuItem).Activate();
             }
-            else if (view is View other && other.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
-            {
-                foreach (TapGestureRecognizer tap in other.GestureRecognizers.OfType<TapGestureRecognizer>())
-                {
-                    tap.SendTapped(other);
-                }
-            }
             else
             {
                 throw new NoSuchThing(name + " does not react to a tap");
@@ -216,12 +224,8 @@ namespace DorraVex.Phone
 
         void Toggle(string name)
         {
-            switch (Find(name))
-            {
-                case Switch toggle: toggle.IsToggled = !toggle.IsToggled; break;
-                case CheckBox check: check.IsChecked = !check.IsChecked; break;
-                default: throw new NoSuchThing(name + " is not a switch");
-            }
+            Switch toggle = Find<Switch>(name);
+            toggle.IsToggled = !toggle.IsToggled;
         }
 
         void Select(string name, int row)

@@ -68,7 +68,18 @@ namespace Scandit.BarcodePicker.Unified
             return Task.CompletedTask;
         }
 
-        internal void StopScanning()
+        /// <summary>
+        /// The symbologies scanned for while the camera scans, else null.
+        /// </summary>
+        public IEnumerable<Symbology> Scanning
+        {
+            get { lock (_Lock) { return _Scanning ? new List<Symbology>(_Enabled) : null; } }
+        }
+
+        /// <summary>
+        /// Closes the camera: a scan session's StopScanning, or the picker's own back button.
+        /// </summary>
+        public void StopScanning()
         {
             lock (_Lock)
             {

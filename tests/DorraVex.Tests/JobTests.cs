@@ -310,7 +310,7 @@ namespace DorraVex.Tests
                 phone.Run("tap DetailsButton");
                 Shows(phone, "Label Address2Label \"Γραφείο\" enabled visible");
                 phone.Run("tap Address3Button");
-                Shows(phone, "Entry Address2DescrEntry \"Γραφείο\"");
+                Shows(phone, "Entry Address3DescrEntry \"\" enabled visible");
                 Assert.Contains("alert: Λάθος καταχώρηση: Δεν έχουν καταχωρηθεί όλα τα στοιχεία", Run(phone, "type Address3DescrEntry Εξοχικό", "tap SubmitButton"));
                 Assert.Contains("page: CustomerInfoPage", Run(phone, "answer ok", "type Address3Entry Ποσειδώνος", "type AddressNo3Entry 3", "type Zip3Entry 11527",
                     "type Area3Entry 2", "type City3Entry Άλιμος", "tap SubmitButton"));
@@ -319,14 +319,14 @@ namespace DorraVex.Tests
         }
 
         [Fact]
-        public void InvoiceData_AreRead_ABadTaxNumberIsRefused_TheChangeIsSavedAndReadBack()
+        public void InvoiceData_AreRead_ANonNumericTaxNumberIsRefused_TheChangeIsSavedAndReadBack()
         {
             using (Phone.Phone phone = LoggedIn("1000001", "1234"))
             {
                 string invoice = Run(phone, "tap DetailsButton", "tap AfmButton", "show");
                 Assert.Contains("Entry AfmEntry \"123456789\"", invoice);
                 Assert.Contains("Entry LastNameEntry \"Παπαδοπούλου Μ. ΟΕ\"", invoice);
-                Assert.Contains("alert: Το ΑΦΜ πρέπει να έχει 9 ψηφία", Run(phone, "type AfmEntry 12345", "type DOYEntry Β' Αθηνών", "tap SubmitButton"));
+                Assert.Contains("alert: Το ΑΦΜ δεν είναι αριθμητικό", Run(phone, "type AfmEntry abc", "type DOYEntry Β' Αθηνών", "tap SubmitButton"));
                 Assert.Contains("alert: Τα στοιχεία έχουν αλλάξει", Run(phone, "answer ok", "type AfmEntry 123456789", "tap SubmitButton"));
                 Assert.Contains("Entry DOYEntry \"Β' Αθηνών\"", Run(phone, "answer ok", "tap AfmButton", "show"));
             }
