@@ -343,6 +343,21 @@ namespace Xamarin.Forms.Platform.Android
             return dialog != null;
         }
 
+        /// <summary>
+        /// The back button on the newest open dialog: it closes with no button pressed; false when none is open.
+        /// </summary>
+        public bool Dismiss()
+        {
+            Dialog dialog;
+            lock (_Dialogs)
+            {
+                dialog = _Dialogs.LastOrDefault();
+                _Dialogs.Remove(dialog);
+            }
+            dialog?.Result(null);
+            return dialog != null;
+        }
+
         void Open(string text, string[] buttons, Action<string> result)
         {
             var dialog = new Dialog { Buttons = buttons.Where(b => b != null).ToArray(), Result = result };

@@ -68,7 +68,9 @@ namespace DorraVex.Tests
                     "type AddressNoEntry 12", "type ZipEntry 11141", "type AreaEntry 1", "type CityEntry Αθήνα", "tap SubmitButton"));
                 // The new PIN is the last four digits of the mobile, sent by SMS.
                 Assert.Contains("alert: Μήνυμα: Σας έχει ερθει sms με το pin", Run(phone, "answer ok", "type MobilePhoneEntry 6971234567", "tap SubmitButton"));
-                Assert.Contains("page: LoginPage", phone.Run("answer ok"));
+                string login = phone.Run("answer ok");
+                Assert.Contains("page: LoginPage", login);
+                Assert.DoesNotContain("MainPage", login);
 
                 Assert.Contains("Entry PinEntry \"\" enabled visible", Run(phone, "tap LoginButton", "show"));
                 Assert.Contains("page: MainPage", Run(phone, "type PinEntry 4567", "tap LoginButton"));
@@ -83,6 +85,7 @@ namespace DorraVex.Tests
                 Run(phone, "type MasCardCodeEntry 1000001", "tap LoginButton");
                 Assert.Contains("alert: Λάθος Καταχώρηση: Το Pin πρέπει να είναι αριθμητικό", Run(phone, "type PinEntry ", "tap LoginButton"));
                 Assert.Contains("alert: Σφάλμα: Λάθος κωδικός κάρτας ή PIN", Run(phone, "answer ok", "type PinEntry 1111", "tap LoginButton"));
+                Assert.Contains("alert: Σφάλμα: Λάθος κωδικός κάρτας ή PIN", Run(phone, "answer ok", "type PinEntry 0000", "tap LoginButton"));
                 Assert.Contains("page: MainPage", Run(phone, "answer ok", "type PinEntry 1234", "tap LoginButton"));
             }
             using (Phone.Phone phone = NewPhone())
@@ -146,9 +149,12 @@ namespace DorraVex.Tests
                     Run(phone, "back", "tap ScanButton", "scan 20123451 EAN8", "tap PlusButton 0", "show"));
 
                 Assert.Contains("Label DescriptionLabel \"Γάλα φρέσκο 1L\"", Run(phone, "back", "tap ScanButton", "scan 12345 QR", "show"));
+                Assert.Contains("Entry Quan1 \"1\"", Run(phone, "type Quan1 abc", "show"));
                 string basket = Run(phone, "tap PlusButton", "tap SubmitButton", "show");
                 Assert.Contains("page: BasketPage", basket);
                 Assert.Contains("Γάλα φρέσκο 1L | 2", basket);
+                // Minus on the offers list takes one piece off the basket's line, not the line.
+                Assert.Contains("Γάλα φρέσκο 1L | 1", Run(phone, "tap ScanButton", "scan 5201234567894 EAN13", "tap MinusButton 0", "tap ShowBasketItems", "show"));
 
                 Assert.Contains("ListView OffersList 3 rows", Run(phone, "tap ScanButton", "scan 100000001 QR", "show"));
                 Assert.Contains("Label DescriptionLabel \"Ελαιόλαδο παρθένο 1L\"", Run(phone, "back", "tap ScanButton", "scan bus34567 QR", "show"));
@@ -177,6 +183,8 @@ namespace DorraVex.Tests
 
                 Assert.Contains("alert: Να διαγραφεί το είδος;", phone.Run("context listView 0 1"));
                 Assert.Contains("ListView listView 1 rows", Run(phone, "answer Ναι", "show"));
+                Assert.Contains("page: ItemPage", Run(phone, "select listView 0", "tap SubmitButton", "select listView 0"));
+                phone.Run("tap SubmitButton");
 
                 Assert.Contains("alert: Να διαγραφούν όλα τα είδη;", phone.Run("tap EmptyCard"));
                 string empty = Run(phone, "answer Ναι", "show");
@@ -224,8 +232,11 @@ namespace DorraVex.Tests
 
                 // The office is served by the second store; its slot of the same name stays chosen.
                 Assert.Contains("Picker TimePicker [Τετάρτη 09:00-12:00 | Δευτέρα 12:00-15:00] selected 1", Run(phone, "pick TimePicker 1", "pick AddressPicker 1", "show"));
-                // The invoice entry comes last (after a third address, where one was added) and is chosen.
-                Assert.Matches(@"Παπαδοπούλου Μ\. ΟΕ\] selected [23] ", Run(phone, "toggle InvoiceSwitch", "show"));
+                // The invoice entry comes last (after a third address, where one was added) and is chosen,
+                // with the slots of its own store, the second.
+                string invoice = Run(phone, "toggle InvoiceSwitch", "show");
+                Assert.Matches(@"Παπαδοπούλου Μ\. ΟΕ\] selected [23] ", invoice);
+                Assert.Contains("Picker TimePicker [Τετάρτη 09:00-12:00 | Δευτέρα 12:00-15:00] selected 0", invoice);
 
                 Assert.Contains("page: CustomerInfoAdress", phone.Run("tap NewAddressButton"));
                 string time = Run(phone, "back", "tap SubmitButton", "show");
@@ -283,8 +294,11 @@ namespace DorraVex.Tests
                 Assert.Contains("[1] Μοσχάρι νουά (κιλό) | 1.5", basket);
                 Assert.Contains("[2] Ελαιόλαδο παρθένο 1L | 1", basket);
 
-                Run(phone, "back", "tap OrdersButton", "select OrderListL 0", "tap InsertItemsBasket");
-                Assert.Contains("alert: Τα είδη δεν είναι ενεργά", phone.Run("answer Αντιγραφή με μονά τεμάχια"));
+                // The sheet closed with the back button copies nothing.
+                string closed = Run(phone, "back", "tap OrdersButton", "select OrderListL 0", "tap InsertItemsBasket", "back", "show");
+                Assert.DoesNotContain("crash", closed);
+                Assert.Contains("page: OrderPage", closed);
+                Assert.Contains("alert: Τα είδη δεν είναι ενεργά", Run(phone, "tap InsertItemsBasket", "answer Αντιγραφή με μονά τεμάχια"));
             }
         }
 
@@ -317,6 +331,9 @@ namespace DorraVex.Tests
                 Assert.Contains("page: CustomerInfoPage", Run(phone, "answer ok", "type Address3Entry Ποσειδώνος", "type AddressNo3Entry 3", "type Zip3Entry 11527",
                     "type Area3Entry 2", "type City3Entry Άλιμος", "tap SubmitButton"));
                 Shows(phone, "Label Address3Label \"Εξοχικό\" enabled visible");
+                // The save leaves nothing busy, so a refresh rereads the details.
+                Run(phone, "type FirstNameEntry Μαρ", "refresh RefreshData");
+                Shows(phone, "Entry FirstNameEntry \"Μαρία\"");
             }
         }
 

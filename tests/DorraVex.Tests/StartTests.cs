@@ -64,19 +64,28 @@ namespace DorraVex.Tests
         public void RegisteredCardSavedLoginAndBasket_ComeBackAfterARestart()
         {
             string prefs = NewPrefs();
-            RunPhone(prefs, "type MasCardCodeEntry 1000001", "tap LoginButton", "type PinEntry 1234", "toggle SaveLoginSwitch",
+            RunPhone(prefs, null, "type MasCardCodeEntry 1000001", "tap LoginButton", "type PinEntry 1234", "toggle SaveLoginSwitch",
                 "tap LoginButton", "tap ScanButton", "scan 5201234567894 EAN13", "tap PlusButton 0", "tap PlusButton 0");
 
-            string again = RunPhone(prefs, "show", "tap LoginButton", "tap BasketButton", "show");
+            string again = RunPhone(prefs, null, "show", "tap LoginButton", "tap BasketButton", "show");
             Assert.Contains("Entry MasCardCodeEntry \"1000001\"", again);
             Assert.Contains("Entry PinEntry \"1234\" enabled visible", again);
             Assert.Contains("[0] Γάλα φρέσκο 1L | 2", again);
         }
 
+        [Fact]
+        public void Login_WithTheServiceUnreachable_ShowsTheConnectionAlert()
+        {
+            string screen = RunPhone(NewPrefs(), "http://127.0.0.1:9/", "type MasCardCodeEntry 1000001", "tap LoginButton");
+            Assert.Contains("alert: Πρόβλημα επικοινωνίας: Ελέγξτε τη σύνδεσή σας και δοκιμάστε ξανά", screen);
+            Assert.DoesNotContain("crash", screen);
+        }
+
         /// <summary>
-        /// One run of the phone as its own process: a start, the commands, quit.
+        /// One run of the phone as its own process: a start, the commands, quit; service: the web
+        /// services' address (null: the stand-in).
         /// </summary>
-        static string RunPhone(string prefs, params string[] commands)
+        static string RunPhone(string prefs, string service, params string[] commands)
         {
             var start = new ProcessStartInfo("dotnet", "\"" + typeof(Phone.Phone).Assembly.Location + "\" --prefs \"" + prefs + "\"")
             {
@@ -86,6 +95,10 @@ namespace DorraVex.Tests
                 StandardInputEncoding = new UTF8Encoding(false),
                 StandardOutputEncoding = Encoding.UTF8
             };
+            if (service != null)
+            {
+                start.Environment["DORRAVEX_SERVICE"] = service;
+            }
             using (Process process = Process.Start(start))
             {
                 process.ErrorDataReceived += (sender, e) => { };

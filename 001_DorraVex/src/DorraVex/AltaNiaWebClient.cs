@@ -57,9 +57,9 @@ namespace DorraVex
                 {
                     return await response.Content.ReadAsStringAsync();
                 }
-                // Any non-success status turns into a plain Exception whose message is only the
-                // status name, so the reply body is dropped.
-                throw new Exception(  response.StatusCode.ToString() );
+                // Any non-success status turns into an HttpRequestException whose message is only
+                // the status name, so the reply body is dropped.
+                throw new HttpRequestException(  response.StatusCode.ToString() );
             }
             finally
             {
@@ -73,9 +73,9 @@ namespace DorraVex
         /////////////////////////////////////////////////////////////////////////////
         public static async Task<bool> HandleNetworkException( ContentPage page, Exception ex ) 
         {
-            // Only WebException is reported to the user; true tells the caller the alert was
-            // shown.
-            if ( ex is WebException )
+            // Network failures, timeouts and non-success statuses are reported to the user; true
+            // tells the caller the alert was shown.
+            if ( ex is WebException || ex is HttpRequestException || ex is TaskCanceledException )
             {
                 await page.DisplayAlert( "ErrorTtl".Translate(), "ErrorMsg".Translate(), "OK".Translate()
                     );

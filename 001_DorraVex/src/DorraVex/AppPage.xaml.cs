@@ -59,7 +59,7 @@ namespace DorraVex
         {
 			if (AppConstants.IfGoogleAnalyticsEnabled == 1)
 			{
-				ESAnalytics.Analytics.RegisterScreen("OnScanClick");
+				ESAnalytics.Analytics?.RegisterScreen("OnScanClick");
 			}
 			
 
@@ -84,6 +84,7 @@ namespace DorraVex
 
 			Device.BeginInvokeOnMainThread(async () => {
 
+				ScanditService.BarcodePicker.DidScan -= OnDidScan;
 				ScanditService.BarcodePicker.DidScan += OnDidScan;
 				await ScanditService.BarcodePicker.ApplySettingsAsync(settings);
 				await ScanditService.BarcodePicker.StartScanningAsync(false);
@@ -202,7 +203,7 @@ namespace DorraVex
                 // Any failure while building or showing the page is reported and logged, and the
                 // method returns false.
                 await DisplayAlert(("ErrorTtl").Translate(), ("ErrorMsg").Translate(), ("OK").Translate());
-				ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + ex.ToString(), 0);
+				ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + ex.ToString(), 0);
 
 			}
 

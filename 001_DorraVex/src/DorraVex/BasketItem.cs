@@ -105,9 +105,9 @@ namespace DorraVex
             {
                 SetProperty(ref _IsBusy, value);
                 if (_IsBusy)
-                {_IsNotBusy = false;}
+                {IsNotBusy = false;}
                 else
-                { _IsNotBusy = true; }
+                { IsNotBusy = true; }
                 
             }
         }

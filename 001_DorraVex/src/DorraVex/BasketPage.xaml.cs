@@ -21,7 +21,7 @@ namespace DorraVex
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(this.GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(this.GetType().ToString());
             }
 
             this.BindingContext = BasketHandler.Instance.CurrentBasket;
@@ -87,7 +87,7 @@ namespace DorraVex
 
                         if (AppConstants.IfGoogleAnalyticsEnabled == 1)
                         {
-                            ESAnalytics.Analytics.RegisterScreen("DeleteBasket");
+                            ESAnalytics.Analytics?.RegisterScreen("DeleteBasket");
                         }
 
                         await DeleteBasketService();
@@ -130,8 +130,7 @@ namespace DorraVex
             base.OnAppearing();
 
             // CanSubmit is held false while quantities are corrected and zero lines are removed,
-            // then set back to true below. The later line sets it true even when the basket is now
-            // empty.
+            // then set back below, to true only when lines are left.
             BasketHandler.Instance.CurrentBasket.CanSubmit = false;
 
             bool IfShowMsgMaxQty = false;
@@ -176,7 +175,7 @@ namespace DorraVex
                 BasketHandler.Instance.CurrentBasket.Items = BasketHandler.Instance.CurrentBasket.Items;
             }
 
-            BasketHandler.Instance.CurrentBasket.CanSubmit = true;
+            BasketHandler.Instance.CurrentBasket.CanSubmit = BasketHandler.Instance.CurrentBasket.Items.Count > 0;
 
             // The server-side basket is kept in step with the local one. An empty basket is
             // deleted on the server rather than sent as an empty check.
@@ -332,11 +331,11 @@ namespace DorraVex
 
         async void OnItemSelected(System.Object sender, Xamarin.Forms.SelectedItemChangedEventArgs e)
         {
-            // Selection is cleared by nothing here, so tapping the same row again raises no new
-            // event until another row is selected.
+            // The selection is cleared, so tapping the same row again raises a new event.
             if (e.SelectedItem != null)
             {
                 var basketItem = (BasketItem)e.SelectedItem;
+                ((ListView)sender).SelectedItem = null;
 
                 await EditItemPage(basketItem);
             }
@@ -506,21 +505,18 @@ namespace DorraVex
                     _basket.Items.Add(myBask);
                     ifI = ifI + 1;
                 }
+                await Navigation.PushAsync(new ConfirmPage(_basket, this.GetCustomerPoint));
             }
             catch (Exception ex)
             {
                 await DisplayAlert("ErrorTtl".Translate(), "ErrorMsg".Translate(), "OK".Translate());
-                ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + ex.ToString());
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + ex.ToString());
 
                 BasketHandler.Instance.CurrentBasket.CanSubmit = true;
                 BasketHandler.Instance.CurrentBasket.IsBusy = false;
             }
             finally
             {
-                // This runs from finally, so ConfirmPage is pushed even after the catch has shown
-                // an error. It also runs after the early return when myOrders is null. In those
-                // cases _basket may be empty or only partly filled.
-                await Navigation.PushAsync(new ConfirmPage(_basket, this.GetCustomerPoint));
                 BasketHandler.Instance.CurrentBasket.CanSubmit = true;
                 BasketHandler.Instance.CurrentBasket.IsBusy = false;
             }
@@ -543,7 +539,7 @@ namespace DorraVex
             catch (Exception ex)
             {
                 await DisplayAlert("ErrorTtl".Translate(), "ErrorMsg".Translate(), "OK".Translate());
-                ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + ex.ToString());
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + ex.ToString());
 
                 return false;
             }

@@ -21,7 +21,7 @@ namespace DorraVex
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                Analytics.RegisterScreen(this.GetType().ToString());
+                Analytics?.RegisterScreen(this.GetType().ToString());
             }
             
             BindingContext = _item = item;
@@ -93,6 +93,7 @@ namespace DorraVex
                 {
                     await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
                     _item.IsBusy = false;
+                    _item.CanSubmit = true;
                     return;
                 }
                 if (result_net.IfOkFromService == true)
@@ -123,6 +124,7 @@ namespace DorraVex
 
                         await DisplayAlert("Υπάρχει πρόβλημα με το καλάθι", "Δοκιμάστε αργότερα", "ok");
                         _item.IsBusy = false;
+                        _item.CanSubmit = true;
                         return;
                     }
                 }
@@ -130,6 +132,7 @@ namespace DorraVex
                 {
                     await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
                     _item.IsBusy = false;
+                    _item.CanSubmit = true;
                     return;
                 }
 
@@ -139,6 +142,7 @@ namespace DorraVex
             {
                 await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
                 _item.IsBusy = false;
+                _item.CanSubmit = true;
                 return;
             }
 

@@ -76,12 +76,11 @@ namespace DorraVex
             set 
             { 
                 SetProperty(ref _IsBusy, value);
-                // Only IsBusy raises a change event here. _IsNotBusy is set without notifying, so
-                // bindings to IsNotBusy do not refresh from this setter.
+                // IsNotBusy follows through its own setter, so its bindings refresh too.
                 if (_IsBusy)
-                {_IsNotBusy = false; } 
+                {IsNotBusy = false; } 
                 else
-                { _IsNotBusy = true; }
+                { IsNotBusy = true; }
             }
         }
         public bool IsNotBusy

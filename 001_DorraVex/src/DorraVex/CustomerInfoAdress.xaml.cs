@@ -77,7 +77,7 @@ namespace DorraVex
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
             }
 
             // Set after InitializeComponent so the XAML bindings attach to this model instance.
@@ -85,10 +85,10 @@ namespace DorraVex
 
             Xamarin.Forms.NavigationPage.SetHasBackButton(this, true);
 
-            // Loads stored addresses off the UI thread so the constructor returns at once.
+            // Loads stored addresses on the UI thread once the constructor has returned.
             // TakeDataAsync fills the fields of the same model already bound, so the page updates
             // through its property notifications; a null result keeps the current model.
-            Task.Factory.StartNew<Task>(async () =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
                 _CustomerInfoAdress = await TakeDataAsync() ?? _CustomerInfoAdress;
             });
@@ -150,7 +150,7 @@ namespace DorraVex
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
 
 
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
                 return null;
 
             }
@@ -213,7 +213,7 @@ namespace DorraVex
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
 
 
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
 
             }
             finally
@@ -311,7 +311,7 @@ namespace DorraVex
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
 
 
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
                 // A failed coverage check ends here, so nothing is sent to UpdateCustomer and the
                 // page stays open.
                 return;
@@ -380,13 +380,15 @@ namespace DorraVex
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
 
 
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + (ex).ToString());
 
             }
             finally
             {
                 // Runs on every exit from this try, including success, the "false" reply and an
-                // exception, so the page always closes once the update has been attempted.
+                // exception, so the page always closes once the update has been attempted, and the
+                // busy flag is cleared with it.
+                LoginModel.Model.IsBusy = false;
                 await Navigation.PopAsync();
 
             }

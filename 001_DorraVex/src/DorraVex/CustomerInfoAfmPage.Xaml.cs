@@ -172,12 +172,12 @@ namespace DorraVex
                 return;
             }
 
-            // TryParse leaves AfmLng at 0 on failure, so text that is not a number and a value of
-            // zero both reach the same alert. The value sent to the service is still the original
-            // string, not AfmLng.
+            // TryParse leaves AfmLng at 0 on failure, so text that is not a number, a value of zero
+            // and a negative value all reach the same alert. The value sent to the service is
+            // still the original string, not AfmLng.
             long AfmLng = 0;
             long.TryParse(_CustomerInfo.Afm, out AfmLng);
-            if (AfmLng == 0)
+            if (AfmLng <= 0)
             {
                 await DisplayAlert("Το ΑΦΜ δεν είναι αριθμητικό", "Δεν μπορεί να γίνει η αλλαγή", "ok");
                 await DataScrollView.ScrollToAsync(AfmEntry, ScrollToPosition.Start, true);
@@ -226,11 +226,11 @@ namespace DorraVex
                 return;
             }
 
-            // TryParse leaves ZipN at 0 when the text is not a valid int, so "abc" and "00000" are
-            // both reported as non-numeric.
+            // TryParse leaves ZipN at 0 when the text is not a valid int, so "abc", "00000" and a
+            // negative "-1234" are all reported as non-numeric.
             int ZipN = 0;
             int.TryParse(_CustomerInfo.Zip, out ZipN);
-            if (ZipN == 0)
+            if (ZipN <= 0)
             {
              
                 await DisplayAlert("Το ΤΚ δεν είναι αριθμητικό", "Δεν μπορεί να γίνει η αλλαγή", "ok");
@@ -340,7 +340,7 @@ namespace DorraVex
                 LoginModel.Model.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
 
-                ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + excpt.ToString(), 0);
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + excpt.ToString(), 0);
                 _CustomerInfo.IsBusy = false;
                 return false;
             }
@@ -392,7 +392,7 @@ namespace DorraVex
                 LoginModel.Model.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
 
-                ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + excpt.ToString(), 0);
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + excpt.ToString(), 0);
                 _CustomerInfo.IsBusy = false;
                 return false;
             }

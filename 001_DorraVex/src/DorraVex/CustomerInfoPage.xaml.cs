@@ -58,12 +58,12 @@ namespace DorraVex
                 // loading a second time when the page first appears. The navigation handlers clear
                 // it so that returning from a child page reloads the data.
                 ifFirstLoad = true;
-                // The load runs off the UI thread and is not awaited, so the page is shown before
+                // The load is queued on the UI thread and not awaited, so the page is shown before
                 // the data arrives. TakeDataA fills and returns the same instance that is bound to
-                // the page.
-                Task.Factory.StartNew(async () =>
+                // the page; after an error it returns null and the bound instance is kept.
+                Device.BeginInvokeOnMainThread(async () =>
                 {
-                    _CustomerInfo = await TakeDataA();
+                    _CustomerInfo = await TakeDataA() ?? _CustomerInfo;
 
                 });
             }
@@ -129,9 +129,8 @@ namespace DorraVex
                     }
                     _CustomerInfo.Address2Descr = LW[0].Address2Descr;
                     _CustomerInfo.Address3Descr = LW[0].Address3Descr;
-                    // Only status "0" turns coupons on here. Status "4" is treated like every
-                    // other value, unlike in the constructor.
-                    if (LW[0].MasCardPinStatus == "0")
+                    // Statuses "0" and "4" turn coupons on and lock them, as in the constructor.
+                    if (LW[0].MasCardPinStatus == "0" || LW[0].MasCardPinStatus == "4")
                     {
                         _CustomerInfo.IfShowCoupons = true;
                         _CustomerInfo.IsEnabledShowCoupons = false;
@@ -158,7 +157,7 @@ namespace DorraVex
             {
                 _CustomerInfo.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString());
                 return null;
             }
             finally
@@ -211,7 +210,7 @@ namespace DorraVex
                     }
                     _CustomerInfo.Address2Descr = WsCustWithAfm[0].Address2Descr;
                     _CustomerInfo.Address3Descr = WsCustWithAfm[0].Address3Descr;
-                    if (WsCustWithAfm[0].MasCardPinStatus == "0")
+                    if (WsCustWithAfm[0].MasCardPinStatus == "0" || WsCustWithAfm[0].MasCardPinStatus == "4")
                     {
                         _CustomerInfo.IfShowCoupons = true;
                         _CustomerInfo.IsEnabledShowCoupons = false;
@@ -228,7 +227,7 @@ namespace DorraVex
 
                 LoginModel.Model.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString());
             }
 
             finally
@@ -241,15 +240,15 @@ namespace DorraVex
             base.OnAppearing();
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
             }
             // Reloads only in edit mode and only after the user has gone to a child page that
             // could have changed the data.
             if (InternalMode && !ifFirstLoad)
             {
-                Task.Factory.StartNew(async () =>
+                Device.BeginInvokeOnMainThread(async () =>
                 {
-                    _CustomerInfo = await TakeDataA();
+                    _CustomerInfo = await TakeDataA() ?? _CustomerInfo;
                 });
             }
         }
@@ -346,7 +345,7 @@ namespace DorraVex
             {
                 _CustomerInfo.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString());
                 return;
             }
             finally
@@ -410,6 +409,10 @@ namespace DorraVex
                     await DisplayAlert("Μήνυμα", "Σας έχει ερθει sms με το pin", "ok");
                     Application.Current.MainPage = new NavigationPage(new LoginPage());
                 }
+                else
+                {
+                    await Navigation.PushAsync(new MainPage(false, 5));
+                }
 
 
 
@@ -418,15 +421,11 @@ namespace DorraVex
             {
                 _CustomerInfo.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString());
             }
             finally
             {
                 _CustomerInfo.IsBusy = false;
-                // A finally block runs on every exit from its try, so the main screen is pushed
-                // after success, after the error alert, and after the return for a rejected
-                // update.
-                await Navigation.PushAsync(new MainPage(false, 5));
             }
         }
         async void OnAddressNew(object sender, EventArgs e)

@@ -117,7 +117,7 @@ namespace DorraVex
             {
                 _CustomerInfo.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + er.ToString());
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + er.ToString());
                 return null;
             }
         }
@@ -183,13 +183,13 @@ namespace DorraVex
             {
                 _CustomerInfo.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + er.ToString());
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + er.ToString());
             }
             finally
             {
                 AddressPicker.Items.Clear();
                 string AdressA = _CustomerInfo.Address + " " + _CustomerInfo.AddressNo;
-                if (AdressA == "")
+                if (AdressA.Trim() == "")
                 {
                     AddressPicker.Items.Insert(0, "Βασική Διεύθυνση");
                 }
@@ -239,9 +239,10 @@ namespace DorraVex
                         _AllDeliveryTimes.Items.Add(new GiftsTotalItem { CouponID = Item.PassKey, CouponDescr = Item.Status, CreateDate = Item.MasCardPinStatus });
                     }
 
-                    // The main address area is taken as the starting store. If it does not parse,
-                    // StoreIdOut becomes 0 and only slots whose store id is "0" are listed.
-                    int.TryParse(_CustomerInfo.Area, out StoreIdOut);
+                    // The starting store is the area of the address chosen: the invoice entry's
+                    // while invoicing is on and it has one, else the main address's. If it does
+                    // not parse, StoreIdOut becomes 0 and only slots whose store id is "0" are listed.
+                    int.TryParse(_CustomerInfo.CheckCustomersAfm && !string.IsNullOrEmpty(_CustomerInfo.bulkArea) ? _CustomerInfo.bulkArea : _CustomerInfo.Area, out StoreIdOut);
                     int i = 0;
                     TimePicker.Items.Clear();
                     if (_AllDeliveryTimes.Items.Count() > 0)
@@ -267,7 +268,7 @@ namespace DorraVex
             {
                 _CustomerInfo.IsBusy = false;
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(this.GetType().ToString() + " _ " + er.ToString());
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + er.ToString());
             }
             finally
             {
@@ -288,7 +289,7 @@ namespace DorraVex
         {
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                Analytics.RegisterScreen(this.GetType().ToString());
+                Analytics?.RegisterScreen(this.GetType().ToString());
             }
 
 
@@ -328,8 +329,8 @@ namespace DorraVex
                         int pos = AddressPicker.Items.Count;
                         AfmDescr = _CustomerInfo.FirstName;
                         // The flag is raised after Add, so only the selection change is suppressed
-                        // here; the slot list is then rebuilt by TakeDataDeliveryTime for the main
-                        // address area.
+                        // here; the slot list is then rebuilt by TakeDataDeliveryTime for the
+                        // invoice address area.
                         IfLoadindDeliveryTime = true;
                         AddressPicker.SelectedIndex = pos - 1;
                         IfLoadindDeliveryTime = false;
@@ -531,7 +532,7 @@ namespace DorraVex
 
                     if (AddressPicker.Items[pos - 1] == AfmDescr)
                     {
-                        AddressPicker.Items.Remove(AfmDescr);
+                        AddressPicker.Items.RemoveAt(pos - 1);
                         // After removal the main address is selected again. The flag is not
                         // raised, so this can switch the store back and rebuild the slot list.
                         AddressPicker.SelectedIndex = 0;
@@ -654,7 +655,7 @@ namespace DorraVex
                       IfLoadindDeliveryTime = true;
                 AddressPicker.Items.Clear();
                 string AdressA = _CustomerInfo.Address + " " + _CustomerInfo.AddressNo;
-                if (AdressA == "")
+                if (AdressA.Trim() == "")
                 {
                     AddressPicker.Items.Insert(0, "Βασική Διεύθυνση");
                 }
@@ -679,9 +680,11 @@ namespace DorraVex
                 // stops before loading any slots.
                 return true;
             }
-            catch (Exception)
+            catch (Exception er)
             {
                 _CustomerInfo.IsBusy = false;
+                await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
+                ESAnalytics.Analytics?.RegisterException(this.GetType().ToString() + " _ " + er.ToString());
                 return false;
             }
             

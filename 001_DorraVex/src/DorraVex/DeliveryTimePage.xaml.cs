@@ -23,7 +23,7 @@ namespace DorraVex
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
             }
 
             BindingContext = _item = item;
@@ -109,7 +109,7 @@ namespace DorraVex
 
                 if (AppConstants.IfGoogleAnalyticsEnabled == 1)
                 {
-                    ESAnalytics.Analytics.RegisterTransaction(answer[0].Id.ToString(), AppConstants.ApplicationID, (double)newAmount, 0, 0);
+                    ESAnalytics.Analytics?.RegisterTransaction(answer[0].Id.ToString(), AppConstants.ApplicationID, (double)newAmount, 0, 0);
                 }
 
                 await DisplayAlert("Η παραγγελία καταχωρήθηκε", "Αριθμός παραγγελίας: " + answer[0].Id + ", πληρωτέο: " + newAmount.ToString("0.00") + "€", "ok");
@@ -118,7 +118,7 @@ namespace DorraVex
             catch (Exception ex)
             {
                 await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString());
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString());
                 _item.CanSubmit = true;
             }
             finally

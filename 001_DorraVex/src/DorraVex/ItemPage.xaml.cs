@@ -27,7 +27,7 @@ namespace DorraVex
 			InitializeComponent();
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen (GetType ().ToString ());
+                ESAnalytics.Analytics?.RegisterScreen (GetType ().ToString ());
             }
 			BindingContext = _item = item;
             SetDefaultValues();
@@ -42,7 +42,7 @@ namespace DorraVex
             InitializeComponent();
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
             }
 
             
@@ -262,8 +262,9 @@ namespace DorraVex
                 return;
             }
 
-            // This check uses a fixed cap of 100, whatever the item's MaxQty is.
-            if (_item.Quantity >= 100)
+            // This check uses a fixed cap of 100, whatever the item's MaxQty is; 100 itself, which
+            // the plus button allows, passes.
+            if (_item.Quantity > 100)
             {
                 await DisplayAlert("Όριο Τεμαχίων", "Έχεις ξεπεράσει το αποδεκτό όριο", "ok");
                 return;
@@ -326,8 +327,9 @@ namespace DorraVex
         {
             decimal _C = Decimal.MinusOne;
             decimal _MaxQty = 100;
-            decimal.TryParse(e.NewTextValue, out _C);
-            if (_C == Decimal.MinusOne)
+            // Text that does not parse is replaced by the previous text; an emptied field is left
+            // for the next digits, and OnSubmit refuses it if it stays empty.
+            if (!decimal.TryParse(e.NewTextValue, out _C) && !string.IsNullOrEmpty(e.NewTextValue))
             {
                 _item.QtyString = e.OldTextValue;
             }

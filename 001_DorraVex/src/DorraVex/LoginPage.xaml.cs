@@ -27,7 +27,7 @@ namespace DorraVex
             LoginModel.Model.LoadPreferences();
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
-                ESAnalytics.Analytics.RegisterScreen(GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
         }
 
         private async void OnForgotPin(object sender, EventArgs args)
@@ -49,7 +49,7 @@ namespace DorraVex
                 if (Singleton<JSonHandler>.Instance.Deserialize<string>(fetctCustResult) == "false")
                 {
                     await DisplayAlert("Αποτυχία Σύνδεσης", "Δεν έχετε καταχωρήσεί τα απαραίτητα στοιχεία", "ok");
-                    ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ exception pin", 0);
+                    ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ exception pin", 0);
 
                     LoginModel.Model.IsBusy = false;
 
@@ -63,7 +63,7 @@ namespace DorraVex
             {
                 LoginModel.Model.IsBusy = false;
                 await DisplayAlert("Αποτυχία Ενημέρωσης", "Δοκιμάστε Αργότερα", "ok");
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
             }
             finally
             {
@@ -135,9 +135,7 @@ namespace DorraVex
 
                 //Check for pin numbers
                 int ret = 0;
-                int.TryParse(LoginModel.Model.Pin, out ret);
-
-                if (ret == 0)
+                if (!int.TryParse(LoginModel.Model.Pin, out ret))
                 {
                     await DisplayAlert("Λάθος Καταχώρηση", "Το Pin πρέπει να είναι αριθμητικό", "ok");
                     return;
@@ -186,7 +184,8 @@ namespace DorraVex
                     if (customerList != null && customerList.Count == 1)
                     {
                         int mystatus = 5;
-                        int.TryParse(customerList[0].MasCardPinStatus, out mystatus);
+                        if (!int.TryParse(customerList[0].MasCardPinStatus, out mystatus))
+                            mystatus = 5;
                         
                         if (customerList[0].MasCardPinStatus == "0" && string.IsNullOrEmpty(customerList[0].LastName))
                         {
@@ -217,7 +216,7 @@ namespace DorraVex
                     await DisplayAlert(StringExtension.Translate("Error"), StringExtension.Translate("WrongLogin"), StringExtension.Translate("OK"));
                 }
             }
-            catch (WebException ex)
+            catch (Exception ex)
             {
                 if (!await ESWebClient.HandleNetworkException(this, ex))
                 {

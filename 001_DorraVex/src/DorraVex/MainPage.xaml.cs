@@ -21,7 +21,7 @@ namespace DorraVex
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
             }
 
             _MasCardPinStatus = MasCardPinStatus;

@@ -40,13 +40,13 @@ namespace DorraVex
             base.OnAppearing();
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(this.GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(this.GetType().ToString());
             }
         }
         /// <summary>
-        /// Cancel returns at once. Any other choice except the first option selects single
-        /// quantities. The copy runs later on the main thread, so this handler returns before the
-        /// basket is changed.
+        /// Cancel, or closing the sheet with no choice, returns at once. Any other choice except
+        /// the first option selects single quantities. The copy runs later on the main thread, so
+        /// this handler returns before the basket is changed.
         /// </summary>
         private  async void InsertItemsToBasket(object sender, EventArgs e)
         {
@@ -56,7 +56,7 @@ namespace DorraVex
                null,
                "Αντιγραφή με υπάρχοντα τεμάχια",
                "Αντιγραφή με μονά τεμάχια");
-            if (action.ToString() == "Cancel")
+            if (action == null || action.ToString() == "Cancel")
             {
                 return;
             }
@@ -65,7 +65,7 @@ namespace DorraVex
                 IFSameQtys = true;
                 if (AppConstants.IfGoogleAnalyticsEnabled == 1)
                 {
-                    ESAnalytics.Analytics.RegisterScreen("CopyOrderSameQty");
+                    ESAnalytics.Analytics?.RegisterScreen("CopyOrderSameQty");
                 }
             }
             else
@@ -73,7 +73,7 @@ namespace DorraVex
                 IFSameQtys = false;
                 if (AppConstants.IfGoogleAnalyticsEnabled == 1)
                 {
-                    ESAnalytics.Analytics.RegisterScreen("CopyOrderOneQty");
+                    ESAnalytics.Analytics?.RegisterScreen("CopyOrderOneQty");
                 }
             }
 
@@ -258,9 +258,12 @@ namespace DorraVex
                                 // one added by an earlier copy on this page.
                                 this._Basketitem.Item = _item.Items.Where(p => p.Code == itemA.Itemcode).FirstOrDefault();
                                 decimal orderQty = 1;
-                                // On success PassKey holds the line's quantity. TryParse replaces
-                                // the initial 1 with 0 when PassKey does not parse.
-                                decimal.TryParse(itemA.PassKey, NumberStyles.Any, CultureInfo.InvariantCulture, out orderQty);
+                                // On success PassKey holds the line's quantity. When PassKey does
+                                // not parse, the quantity is 1.
+                                if (!decimal.TryParse(itemA.PassKey, NumberStyles.Any, CultureInfo.InvariantCulture, out orderQty))
+                                {
+                                    orderQty = 1;
+                                }
                                 this._Basketitem.Quantity = orderQty;
                                 BasketHandler.Instance.CurrentBasket.Items.Add(this._Basketitem);
 

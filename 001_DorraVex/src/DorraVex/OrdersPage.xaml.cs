@@ -39,7 +39,7 @@ namespace DorraVex
             catch (Exception ex)
             {
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
             }
             finally
             {
@@ -65,8 +65,8 @@ namespace DorraVex
         }
 
         /// <summary>
-        /// This always returns null. The results are left in _basket and OrderDetail. Navigation
-        /// runs in finally, so it happens on every path, including an empty response and errors.
+        /// This always returns null. The results are left in _basket and OrderDetail. The order
+        /// page opens only once they are built; an empty response or an error leaves this page.
         /// </summary>
         protected async Task<Order> GetCustomerOrdersDetails()
         {
@@ -123,18 +123,18 @@ namespace DorraVex
                     OrderDetail.Items.Add(_item);
                     _basket.Items.Add(_item);
                 }
+                await Navigation.PushAsync(new OrderPage(_basket, SelOrder.Id));
                 return null;
             }
             catch (Exception ex)
             {
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
                 return null;
             }
             finally
             {
                 _Orders.IsBusy = false;
-                await Navigation.PushAsync(new OrderPage(_basket, SelOrder.Id));
             }
         }
 
@@ -171,7 +171,7 @@ namespace DorraVex
             catch (Exception ex)
             {
                 await DisplayAlert(StringExtension.Translate("ErrorTtl"), StringExtension.Translate("ErrorMsg"), StringExtension.Translate("OK"));
-                ESAnalytics.Analytics.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
+                ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString(), 0);
                 return null;
             }
             finally
@@ -186,7 +186,7 @@ namespace DorraVex
             OrderListL.SelectedItem = null;
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen(GetType().ToString());
+                ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
             }
 				
         }

@@ -274,7 +274,7 @@ namespace DorraVex
             Barcode firstCode = session.NewlyRecognizedCodes.First();
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                ESAnalytics.Analytics.RegisterScreen("ScanCoupons");
+                ESAnalytics.Analytics?.RegisterScreen("ScanCoupons");
             }
             var message = String.Format("Code Scanned:\n {0}\n({1})",
                                   firstCode.Data, firstCode.SymbologyString.ToUpper());
@@ -318,7 +318,9 @@ namespace DorraVex
             Device.BeginInvokeOnMainThread(async () =>
             {
                 // The handler is attached before settings are applied and scanning starts, so a
-                // code recognized right away is still handled.
+                // code recognized right away is still handled; once only, however often the button
+                // is pressed.
+                ScanditService.BarcodePicker.DidScan -= OnDidScan;
                 ScanditService.BarcodePicker.DidScan += OnDidScan;
                await ScanditService.BarcodePicker.ApplySettingsAsync(settings);
 

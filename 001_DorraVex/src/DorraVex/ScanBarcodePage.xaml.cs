@@ -61,7 +61,7 @@ namespace DorraVex
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
-                Analytics.RegisterScreen(this.GetType().ToString());
+                Analytics?.RegisterScreen(this.GetType().ToString());
             }
 
             _item = new ItemList();
@@ -130,10 +130,11 @@ namespace DorraVex
                         foreach (WcfScanAndShopWithCoupons.PromoItemsCouponDataContract ItemDetailss in ItemList)
                         {
                             // A "1" row also clears ifNotExict, so only rows before the first "1"
-                            // row can carry the "no group" header flag.
+                            // row can carry the "no group" header flag. As ifNotExict is still set
+                            // only at the first "1" row, only that row has ifFirstExcist set.
                             if (ItemDetailss.ExtraInfo == "1")
                             {
-                                ifFirstExcist = true;
+                                ifFirstExcist = ifNotExict;
                                 ifNotExict = false;
                             }
                             if (ItemDetailss.ExtraInfo == "2")
@@ -426,12 +427,13 @@ namespace DorraVex
                         }
 
                         // The basket check is exact equality. A weighed line that drifts below
-                        // zero without hitting 0 stays unless the list quantity reached 0.
+                        // zero without hitting 0 stays unless the list quantity reached 0; a line
+                        // still above zero is only reduced, whatever the list quantity.
                         if (_item.Quantity == 0)
                         {
                             _ifquencyiszero = true;
                         }
-                        if (workitem.ListQty == 0)
+                        if (workitem.ListQty == 0 && _item.Quantity < 0)
                         {
                             _ifquencyiszero = true;
                         }
@@ -465,9 +467,9 @@ namespace DorraVex
                 }
 
 
-                // If no basket line existed, one is created with the clamped list quantity, which
-                // can be 0 after minus.
-                if (!_IFExcistItem)
+                // If no basket line existed, one is created with the clamped list quantity, but
+                // not when minus has left it at 0.
+                if (!_IFExcistItem && _ItemsForPlusAndMinus.ListQty > 0)
                 {
                     _Basketitem = new BasketItem();
                     _Basketitem.Item = _ItemsForPlusAndMinus;

@@ -51,8 +51,8 @@ namespace DorraVex
 
 
         /// <summary>
-        /// Returns the raw response body. Any non-success status becomes an exception whose message
-        /// is the status code name.
+        /// Returns the raw response body. Any non-success status becomes an HttpRequestException whose
+        /// message is the status code name.
         /// </summary>
         public async Task<string> ExecPostCallJson(string sMethod, string PayLoad)
         {
@@ -64,7 +64,7 @@ namespace DorraVex
                 var HttpResp = await _wc.PostAsync(sMethod, PayLoadContent);
                 if (false == HttpResp.IsSuccessStatusCode)
                 {
-                    throw new Exception(HttpResp.StatusCode.ToString());
+                    throw new HttpRequestException(HttpResp.StatusCode.ToString());
                 }
 
                 var sSrvResp = await HttpResp.Content.ReadAsStringAsync();
@@ -82,12 +82,12 @@ namespace DorraVex
 
 
         /// <summary>
-        /// Shows the generic error alert only for WebException and returns true when it did. Other
-        /// exceptions are left to the caller.
+        /// Shows the generic error alert for a network failure, a timeout or a non-success status
+        /// and returns true when it did. Other exceptions are left to the caller.
         /// </summary>
         public static async Task<bool> HandleNetworkException(ContentPage page, Exception ex)
         {
-            if (ex is WebException)
+            if (ex is WebException || ex is HttpRequestException || ex is TaskCanceledException)
             {
                 await page.DisplayAlert("ErrorTtl".Translate(), "ErrorMsg".Translate(), "OK".Translate());
                 return true;
