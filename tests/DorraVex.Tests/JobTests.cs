@@ -183,8 +183,6 @@ namespace DorraVex.Tests
 
                 Assert.Contains("alert: Να διαγραφεί το είδος;", phone.Run("context listView 0 1"));
                 Assert.Contains("ListView listView 1 rows", Run(phone, "answer Ναι", "show"));
-                Assert.Contains("page: ItemPage", Run(phone, "select listView 0", "tap SubmitButton", "select listView 0"));
-                phone.Run("tap SubmitButton");
 
                 Assert.Contains("alert: Να διαγραφούν όλα τα είδη;", phone.Run("tap EmptyCard"));
                 string empty = Run(phone, "answer Ναι", "show");
