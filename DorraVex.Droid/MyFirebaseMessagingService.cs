@@ -82,7 +82,7 @@ namespace DorraVex.Droid {
             catch (Exception e)
             {
                 // Failures are only logged, and the message is then not shown.
-                Log.Debug("Push Notificartion", e.Message.ToString());
+                Log.Debug("Push Notificartion", e.Message);
             }
         }
     }

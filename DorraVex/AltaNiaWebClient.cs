@@ -91,8 +91,7 @@ namespace DorraVex
             string payload = Singleton<JSonHandler>.Instance.Serialize( PayLoad );
             string sret = await ExecPostCallJson( sMethod, payload );
             // The reply is read back as T, the same type that was sent; K is not used here.
-            T ret = JsonConvert.DeserializeObject<T>( sret );
-            return ret;
+            return JsonConvert.DeserializeObject<T>( sret );
         }
         /////////////////////////////////////////////////////////////////////////////
 

@@ -28,8 +28,6 @@ namespace DorraVex
             // Only the first newly recognised code is used, and First() throws if the session
             // reports none.
             Barcode firstCode = session.NewlyRecognizedCodes.First();
-            string res = string.Format("Code Scanned:\n {0}\n({1})", firstCode.Data,
-               firstCode.SymbologyString.ToUpper());
             
 			Device.BeginInvokeOnMainThread(async () => {
 
@@ -128,9 +126,9 @@ namespace DorraVex
 			
 			// A "bus" prefix marks a business code. For example, "bus12345" becomes "12345" and
 			// sends PassKey + "bus".
-			if (QRCode.ToString().Length > 3 && QRCode.ToString().Substring(0, 3) == "bus")
+			if (QRCode.Length > 3 && QRCode.Substring(0, 3) == "bus")
 			{
-				QRCode = QRCode.ToString().Substring(3, QRCode.ToString().Length - 3);
+				QRCode = QRCode.Substring(3, QRCode.Length - 3);
 				ifBusiness = true;
 			}
 
@@ -168,28 +166,23 @@ namespace DorraVex
 				// IfBarcode was set from the symbology in OnDidScan before this call.
 				if (IfBarcode)
 				{
-					ScanBarcodePage ifPage = null;
-					ifPage = new ScanBarcodePage(itemConditions);
-					Application.Current.MainPage = new NavigationPage(ifPage);
+					Application.Current.MainPage = new NavigationPage(new ScanBarcodePage(itemConditions));
 				}
 				else
                 {
 
                     // Codes longer than 7 characters (such as 12345678) open an item list. Shorter
                     // codes open a single item.
-                    if (QRCode.ToString().Length > 7)
+                    if (QRCode.Length > 7)
                     {
 
 
-						ItemListPage facingPage = null;
-						facingPage = new ItemListPage(itemConditions,true,false,false,"");
-						Application.Current.MainPage = new NavigationPage(facingPage);
+						Application.Current.MainPage = new NavigationPage(new ItemListPage(itemConditions,true,false,false,""));
                     }
                     else
                     {
                         // QR is not a barcode and not longer than 7 chars (so it is an itemcode) execute AddItemPage
-                        ItemPage itemPage = null;
-                        itemPage = new ItemPage(itemConditions);
+                        ItemPage itemPage = new ItemPage(itemConditions);
                         itemPage.SelectionMade += ItemPage_SelectionMade;
                         Application.Current.MainPage = new NavigationPage(itemPage);
                     }

@@ -55,7 +55,7 @@ namespace DorraVex
             var emptyBasketbutton = new ToolbarItem
             {
                 Text = "EmptyCard",
-                Icon = (FileImageSource)"emptyCart.png",
+                Icon = "emptyCart.png",
             };
 
             ToolbarItems.Add(emptyBasketbutton);
@@ -136,11 +136,11 @@ namespace DorraVex
             bool IfShowMsgMaxQty = false;
 
             // A MaxQty of 0 or less means no limit, so only positive limits cap the quantity.
-            if (BasketHandler.Instance.CurrentBasket.Items.Where(p => p.Item.MaxQty < p.Quantity && p.Item.MaxQty > Convert.ToDecimal(0)).Count() > 0)
+            if (BasketHandler.Instance.CurrentBasket.Items.Where(p => p.Item.MaxQty < p.Quantity && p.Item.MaxQty > 0).Count() > 0)
             {
                 // ToList takes a snapshot before lines are changed, so the query is not
                 // re-enumerated while the collection is being edited.
-                foreach (BasketItem Bask in BasketHandler.Instance.CurrentBasket.Items.Where(p => p.Item.MaxQty < p.Quantity && p.Item.MaxQty > Convert.ToDecimal(0)).ToList())
+                foreach (BasketItem Bask in BasketHandler.Instance.CurrentBasket.Items.Where(p => p.Item.MaxQty < p.Quantity && p.Item.MaxQty > 0).ToList())
                 {
                     if (Bask.Quantity > Bask.Item.MaxQty)
                     {
@@ -527,9 +527,7 @@ namespace DorraVex
             try
             {
                 BasketHandler.Instance.CurrentBasket.IsBusy = true;
-                ItemPage page = null;
-
-                page = new ItemPage(basketItem);
+                ItemPage page = new ItemPage(basketItem);
                 // Unsubscribing first ensures the handler is attached only once. This matters if
                 // the same ItemPage instance ever receives the subscription twice.
                 page.Edited -= ItemPage_Edited;

@@ -428,8 +428,7 @@ namespace DorraVex
             if (device != null && !string.IsNullOrEmpty(device.GetPreference("customerinfo_pref")))
             {
                 var json = device.GetPreference("customerinfo_pref");
-                var ret = Singleton<JSonHandler>.Instance.Deserialize<CustomerInfo>(json);
-                return ret;
+                return Singleton<JSonHandler>.Instance.Deserialize<CustomerInfo>(json);
             }
             else
             {

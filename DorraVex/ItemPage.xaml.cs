@@ -130,7 +130,7 @@ namespace DorraVex
 					decimal.TryParse(CurItems[0].PosPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out _Price);
 					item.Price = _Price;
 
-                    decimal _MaxQty = Decimal.Parse("100");
+                    decimal _MaxQty = 100;
                     // TryParse writes 0 when it fails, replacing the 100. The next line restores
                     // 100 in that case and for an explicit 0. For example, "abc" becomes 0 and
                     // then 100, while "5" stays 5.

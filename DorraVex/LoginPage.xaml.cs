@@ -36,8 +36,6 @@ namespace DorraVex
             {
                 LoginModel.Model.IsBusy = true;
 
-                string cardCode = LoginModel.Model.MasCardCode;
-
                 WcfScanAndShopWithCoupons.CustCheckCouponsDataContract cust = new WcfScanAndShopWithCoupons.CustCheckCouponsDataContract()
                 {
                     Customerid = LoginModel.Model.MasCardCode,
@@ -88,8 +86,6 @@ namespace DorraVex
                 if (!CardHasBeenRegisteredOnce())
                 {
                     LoginModel.Model.IsBusy = true;
-
-                    string cardCode = LoginModel.Model.MasCardCode;
 
                     WcfScanAndShopWithCoupons.CustCheckCouponsDataContract cust = new WcfScanAndShopWithCoupons.CustCheckCouponsDataContract()
                     {

@@ -56,11 +56,11 @@ namespace DorraVex
                null,
                "Αντιγραφή με υπάρχοντα τεμάχια",
                "Αντιγραφή με μονά τεμάχια");
-            if (action == null || action.ToString() == "Cancel")
+            if (action == null || action == "Cancel")
             {
                 return;
             }
-            else if (action.ToString() == "Αντιγραφή με υπάρχοντα τεμάχια")
+            else if (action == "Αντιγραφή με υπάρχοντα τεμάχια")
             {
                 IFSameQtys = true;
                 if (AppConstants.IfGoogleAnalyticsEnabled == 1)

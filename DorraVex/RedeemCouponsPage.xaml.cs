@@ -276,8 +276,6 @@ namespace DorraVex
             {
                 ESAnalytics.Analytics?.RegisterScreen("ScanCoupons");
             }
-            var message = String.Format("Code Scanned:\n {0}\n({1})",
-                                  firstCode.Data, firstCode.SymbologyString.ToUpper());
 
 
             Device.BeginInvokeOnMainThread(async () =>

@@ -74,7 +74,7 @@ namespace DorraVex
             if (BasketHandler.Instance.CurrentBasket.Items.Count() > 0)
             {
                 _item.IfInsertItem = true;
-                ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader.ToString();
+                ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader;
             }
             // TotalHeader is cleared here so LoadData can fill it from the first returned row's
             // PassKey.
@@ -478,7 +478,7 @@ namespace DorraVex
                     BasketHandler.Instance.CurrentBasket.Items = BasketHandler.Instance.CurrentBasket.Items;   
                 }
 
-                ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader.ToString();
+                ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader;
             }
             catch (Exception ex)
             {
@@ -575,7 +575,7 @@ namespace DorraVex
 
                     _item.IfInsertItem = true;
 
-                    ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader.ToString();
+                    ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader;
                 }
             }
             catch (Exception ex)

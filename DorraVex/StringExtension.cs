@@ -33,8 +33,6 @@ namespace DorraVex
     /// </summary>
     public static string Translate(this string strName)
     {
-        ResourceManager resourceManager = new ResourceManager(ResourceId, typeof(StringExtension).GetTypeInfo().Assembly);
-
         return GetResMngr().GetString(strName);
     }
     /// <summary>

@@ -67,9 +67,7 @@ namespace DorraVex
                     throw new HttpRequestException(HttpResp.StatusCode.ToString());
                 }
 
-                var sSrvResp = await HttpResp.Content.ReadAsStringAsync();
-
-                return sSrvResp;
+                return await HttpResp.Content.ReadAsStringAsync();
             }
             finally
             {
@@ -104,9 +102,7 @@ namespace DorraVex
             var uri = Singleton<JSonHandler>.Instance.Serialize(PayLoad);
 
             var sSrvResp = await ExecPostCallJson(sMethod, uri);
-            var Objct = JsonConvert.DeserializeObject<T>(sSrvResp);
-
-            return Objct;
+            return JsonConvert.DeserializeObject<T>(sSrvResp);
         }
 
 
