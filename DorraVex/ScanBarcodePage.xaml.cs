@@ -23,7 +23,7 @@ namespace DorraVex
         private int ShowPage = 1;
         private int ShowPageMax = 1;
         private string OrderItem = "0";
-        private ItemList _item;
+        private ItemList _ItemList;
 
         private WcfScanAndShopWithCoupons.ItemsCouponsDataContract _ItemsDataContract;
         private Item selOrder;
@@ -41,8 +41,8 @@ namespace DorraVex
         private string _Operation;
 
         /// <summary>
-        /// Builds the offer list for one scanned item; the page binds to _item, whose IsBusy stays
-        /// true until LoadData finishes successfully.
+        /// Builds the offer list for one scanned item; the page binds to _ItemList, whose IsBusy
+        /// stays true until LoadData finishes successfully.
         /// </summary>
         public ScanBarcodePage(WcfScanAndShopWithCoupons.ItemsCouponsDataContract itemDC) : this(itemDC, "SearchBarcodeWithCouponsMaxQty/", false, false, false, itemDC.ItemDescr)
         {
@@ -64,21 +64,21 @@ namespace DorraVex
                 Analytics?.RegisterScreen(this.GetType().ToString());
             }
 
-            _item = new ItemList();
-            _item.IsBusy = true;
+            _ItemList = new ItemList();
+            _ItemList.IsBusy = true;
             // The basket counter is shown only when the shared basket already holds items, so
             // returning to this page keeps the running total visible.
             BasketHandler.Instance.CurrentBasket.IsBusy = false;
-            _item.IfInsertItem = false;
-            this.BindingContext = _item;
+            _ItemList.IfInsertItem = false;
+            this.BindingContext = _ItemList;
             if (BasketHandler.Instance.CurrentBasket.Items.Count() > 0)
             {
-                _item.IfInsertItem = true;
+                _ItemList.IfInsertItem = true;
                 ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader;
             }
             // TotalHeader is cleared here so LoadData can fill it from the first returned row's
             // PassKey.
-            _item.TotalHeader = "";
+            _ItemList.TotalHeader = "";
             _ItemsDataContract = itemDC;
             OrderItem = searchText;
 
@@ -90,7 +90,7 @@ namespace DorraVex
                 var result = await LoadData();
                 // On failure LoadData has already navigated away and cleared IsBusy.
                 if (!result) { return; }
-                _item.IsBusy = false;
+                _ItemList.IsBusy = false;
 
             });
 
@@ -110,12 +110,12 @@ namespace DorraVex
         {
             try
             {
-                var Items = await AltaNiaWebClient.Client.ExecPostCallJson(_Operation, Singleton<JSonHandler>.Instance.Serialize(_ItemsDataContract));
-                var ItemList = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(Items));
+                var reply = await AltaNiaWebClient.Client.ExecPostCallJson(_Operation, Singleton<JSonHandler>.Instance.Serialize(_ItemsDataContract));
+                var offers = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(reply));
 
-                if (ItemList != null)
+                if (offers != null)
                 {
-                    if (ItemList.Count > 0)
+                    if (offers.Count > 0)
                     {
                         // These flags mark the first row of each ExtraInfo group ("1", "2", "3")
                         // so the list can show a group header once. They are copied into every
@@ -127,17 +127,17 @@ namespace DorraVex
                         bool IfSecondThird = true;
                         bool ifNotExict = true;
 
-                        foreach (WcfScanAndShopWithCoupons.PromoItemsCouponDataContract ItemDetailss in ItemList)
+                        foreach (WcfScanAndShopWithCoupons.PromoItemsCouponDataContract itemDetails in offers)
                         {
                             // A "1" row also clears ifNotExict, so only rows before the first "1"
                             // row can carry the "no group" header flag. As ifNotExict is still set
                             // only at the first "1" row, only that row has ifFirstExcist set.
-                            if (ItemDetailss.ExtraInfo == "1")
+                            if (itemDetails.ExtraInfo == "1")
                             {
                                 ifFirstExcist = ifNotExict;
                                 ifNotExict = false;
                             }
-                            if (ItemDetailss.ExtraInfo == "2")
+                            if (itemDetails.ExtraInfo == "2")
                             {
                                 // IfFirstSecond goes false after the first "2" row. Every later
                                 // "2" row then resets ifSecondExcist, so only the first "2" row
@@ -155,7 +155,7 @@ namespace DorraVex
                                     ifSecondExcist = false;
                                 }
                             }
-                            if (ItemDetailss.ExtraInfo == "3")
+                            if (itemDetails.ExtraInfo == "3")
                             {
                                 // Same first-only rule for group "3".
                                 if (IfSecondThird)
@@ -176,16 +176,16 @@ namespace DorraVex
                             // so "12.50" reads the same on a Greek-locale device. If parsing
                             // fails, the price is 0.
                             decimal _StartPrice;
-                            decimal.TryParse(ItemDetailss.StartPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out _StartPrice);
+                            decimal.TryParse(itemDetails.StartPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out _StartPrice);
 
                             decimal _PosPrice;
-                            decimal.TryParse(ItemDetailss.PosPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out _PosPrice);
+                            decimal.TryParse(itemDetails.PosPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out _PosPrice);
 
                             // TryParse overwrites the initial 100 with 0 on failure. The check
                             // below therefore turns both an unparsable and a zero MaxQty into 100.
                             // For example, "" becomes 0 and then 100, while "5" stays 5.
                             decimal _ItemMaxQty = 100;
-                            decimal.TryParse(ItemDetailss.MaxQty, NumberStyles.Any, CultureInfo.InvariantCulture, out _ItemMaxQty);
+                            decimal.TryParse(itemDetails.MaxQty, NumberStyles.Any, CultureInfo.InvariantCulture, out _ItemMaxQty);
                             if (_ItemMaxQty == 0)
                             {
                                 _ItemMaxQty = 100;
@@ -194,26 +194,26 @@ namespace DorraVex
 
                             // A missing or non-"True"/"False" value leaves these flags false.
                             bool _IfMasClub = false;
-                            bool.TryParse(ItemDetailss.IsMasClub, out _IfMasClub);
+                            bool.TryParse(itemDetails.IsMasClub, out _IfMasClub);
 
                             bool _ifPakage = false;
 
-                            bool.TryParse(ItemDetailss.IFPackage, out _ifPakage);
+                            bool.TryParse(itemDetails.IFPackage, out _ifPakage);
 
                             bool _ifWeight = false;
 
-                            bool.TryParse(ItemDetailss.IfWeight, out _ifWeight);
+                            bool.TryParse(itemDetails.IfWeight, out _ifWeight);
 
                             bool _IfSamePrice = false;
                             // The prices are compared as the raw strings. "1.50" and "1.5" count
                             // as different even though they parse to the same price.
-                            if (ItemDetailss.StartPrice == ItemDetailss.PosPrice)
+                            if (itemDetails.StartPrice == itemDetails.PosPrice)
                             {
                                 _IfSamePrice = true;
                             }
 
                             bool _IfHasCoupon = false;
-                            if (ItemDetailss.CouponID != "" && ItemDetailss.CouponID != null)
+                            if (itemDetails.CouponID != "" && itemDetails.CouponID != null)
                             {
                                 _IfHasCoupon = true;
                             }
@@ -222,17 +222,17 @@ namespace DorraVex
 
                             // Only these three category labels produce a discount text. Any other
                             // category leaves it empty.
-                            if (ItemDetailss.CouponDiscountKategory == "Ποσοστό Έκπτωσης")
+                            if (itemDetails.CouponDiscountKategory == "Ποσοστό Έκπτωσης")
                             {
-                                _CouponDiscount = "-" + ItemDetailss.CouponDiscount + "%";
+                                _CouponDiscount = "-" + itemDetails.CouponDiscount + "%";
                             }
-                            if (ItemDetailss.CouponDiscountKategory == "Αξιακή Έκπτωση")
+                            if (itemDetails.CouponDiscountKategory == "Αξιακή Έκπτωση")
                             {
-                                _CouponDiscount = "-" + ItemDetailss.CouponDiscount + "€";
+                                _CouponDiscount = "-" + itemDetails.CouponDiscount + "€";
                             }
-                            if (ItemDetailss.CouponDiscountKategory == "Πόντοι")
+                            if (itemDetails.CouponDiscountKategory == "Πόντοι")
                             {
-                                _CouponDiscount = "+" + ItemDetailss.CouponDiscount + " πόντοι";
+                                _CouponDiscount = "+" + itemDetails.CouponDiscount + " πόντοι";
                             }
 
 
@@ -240,68 +240,68 @@ namespace DorraVex
 
                             // Singular label for exactly "1", plural for any other value,
                             // including empty.
-                            if (ItemDetailss.CouponCountPerCustomer == "1")
+                            if (itemDetails.CouponCountPerCustomer == "1")
                             {
-                                _CouponCountPerCustomer = "Διαθέσιμο Κουπόνι: " + ItemDetailss.CouponCountPerCustomer;
+                                _CouponCountPerCustomer = "Διαθέσιμο Κουπόνι: " + itemDetails.CouponCountPerCustomer;
                             }
                             else
                             {
-                                _CouponCountPerCustomer = "Διαθέσιμα Κουπόνια: " + ItemDetailss.CouponCountPerCustomer;
+                                _CouponCountPerCustomer = "Διαθέσιμα Κουπόνια: " + itemDetails.CouponCountPerCustomer;
                             }
 
                             bool _IfCouponTeam = false;
-                            if (ItemDetailss.CouponTeam == "1")
+                            if (itemDetails.CouponTeam == "1")
                             {
                                 _IfCouponTeam = true;
                             }
 
-                            string _CouponDescr = ItemDetailss.CouponDescr;
+                            string _CouponDescr = itemDetails.CouponDescr;
 
 
                             // For group coupons the description is wrapped with the per-customer
                             // count. This uses the raw count, not the formatted label built above.
                             if (_IfCouponTeam)
                             {
-                                if (ItemDetailss.CouponCountPerCustomer == "1")
+                                if (itemDetails.CouponCountPerCustomer == "1")
                                 {
-                                    _CouponDescr = "Ισχύει για " + ItemDetailss.CouponCountPerCustomer + " είδος από την ομάδα " + ItemDetailss.CouponDescr;
+                                    _CouponDescr = "Ισχύει για " + itemDetails.CouponCountPerCustomer + " είδος από την ομάδα " + itemDetails.CouponDescr;
                                 }
                                 else
                                 {
-                                    _CouponDescr = "Ισχύει για " + ItemDetailss.CouponCountPerCustomer + " είδη από την ομάδα " + ItemDetailss.CouponDescr;
+                                    _CouponDescr = "Ισχύει για " + itemDetails.CouponCountPerCustomer + " είδη από την ομάδα " + itemDetails.CouponDescr;
                                 }
                             }
 
                          
 
 
-                            _item.Items.Add(new Item
+                            _ItemList.Items.Add(new Item
                             {
-                                PromoID = ItemDetailss.Id,
-                                OfferID = ItemDetailss.OfferID,
-                                Code = ItemDetailss.Itemcode,
-                                Description = ItemDetailss.ItemDescr,
+                                PromoID = itemDetails.Id,
+                                OfferID = itemDetails.OfferID,
+                                Code = itemDetails.Itemcode,
+                                Description = itemDetails.ItemDescr,
                                 StartPrice = _StartPrice,                           
                                 ISMasClub = _IfMasClub,
-                                Discount = ItemDetailss.Discount,
+                                Discount = itemDetails.Discount,
                                 Price = _PosPrice,
                                 IfPackage = _ifPakage,
-                                Photo = ItemDetailss.PhotoData,
-                                DetailedDescription = ItemDetailss.OfferDescr,
-                                ExtraInfo = ItemDetailss.ExtraInfo,
+                                Photo = itemDetails.PhotoData,
+                                DetailedDescription = itemDetails.OfferDescr,
+                                ExtraInfo = itemDetails.ExtraInfo,
                                 IFWeight = _ifWeight,
                                 IFNotWeight = !_ifWeight,
                                 IfSamePrice = _IfSamePrice,
                                 IfHasCoupon = _IfHasCoupon,
-                                CouponTeam = ItemDetailss.CouponTeam,
-                                CouponID = ItemDetailss.CouponID,
-                                CouponDiscountKategory = ItemDetailss.CouponDiscountKategory,
+                                CouponTeam = itemDetails.CouponTeam,
+                                CouponID = itemDetails.CouponID,
+                                CouponDiscountKategory = itemDetails.CouponDiscountKategory,
                                 CouponDiscount = _CouponDiscount,
-                                AmountWithCoupon = ItemDetailss.AmountWithCoupon,
-                                CouponToDate = ItemDetailss.CouponToDate,
+                                AmountWithCoupon = itemDetails.AmountWithCoupon,
+                                CouponToDate = itemDetails.CouponToDate,
                                 CouponDescr = _CouponDescr,
                                 CouponCountPerCustomer = _CouponCountPerCustomer,
-                                CouponCondition = ItemDetailss.CouponCondition,
+                                CouponCondition = itemDetails.CouponCondition,
                                 IfCouponTeam = _IfCouponTeam,
                                 ifFirstExcist = ifFirstExcist,
                                 ifSecondExcist = ifSecondExcist,
@@ -316,9 +316,9 @@ namespace DorraVex
 
                             // The first row's PassKey becomes the header. If that PassKey is
                             // empty, the next row's is tried.
-                            if (_item.TotalHeader == "")
+                            if (_ItemList.TotalHeader == "")
                             {
-                                _item.TotalHeader = ItemDetailss.PassKey;
+                                _ItemList.TotalHeader = itemDetails.PassKey;
                             }
 
                         }
@@ -333,7 +333,7 @@ namespace DorraVex
                     {
                         await DisplayAlert("Λάθος Καταχώρηση", "Δεν βρέθηκε η προσφορά", "Επιστροφή στο Menu");
                         Application.Current.MainPage = new NavigationPage(new MainPage(false, 5));
-                        _item.IsBusy = false;
+                        _ItemList.IsBusy = false;
                         return false;
                     }
 
@@ -342,7 +342,7 @@ namespace DorraVex
                 {
                     await DisplayAlert("Λάθος Καταχώρηση", "Δεν βρέθηκε η προσφορά", "Επιστροφή στο Menu");
                     Application.Current.MainPage = new NavigationPage(new MainPage(false, 5));
-                    _item.IsBusy = false;
+                    _ItemList.IsBusy = false;
                     return false;
                 }
 
@@ -353,7 +353,7 @@ namespace DorraVex
             {
                 await DisplayAlert("Πρόβλημα επικοινωνίας", "Ελέγξτε την Σύνδεση σας", "Επιστροφή στο Menu");
                 Application.Current.MainPage = new NavigationPage(new MainPage(false, 5));
-                _item.IsBusy = false;
+                _ItemList.IsBusy = false;
                 return false;
 
             }
@@ -385,12 +385,12 @@ namespace DorraVex
         {
             try
             {
-                Button item = (Button)sender;
+                Button button = (Button)sender;
                 // The button's CommandParameter carries the item Code, and the first list item
                 // with that code is used.
-                Item workitem = _item.Items.FirstOrDefault(arg => arg.Code == item.CommandParameter.ToString());
+                Item workitem = _ItemList.Items.FirstOrDefault(arg => arg.Code == button.CommandParameter.ToString());
 
-                _ItemsForPlusAndMinus = _item.Items.Where(itm => itm.Code == item.CommandParameter.ToString()).FirstOrDefault();
+                _ItemsForPlusAndMinus = _ItemList.Items.Where(itm => itm.Code == button.CommandParameter.ToString()).FirstOrDefault();
                 if (_ItemsForPlusAndMinus.IFWeight)
                 {
                     workitem.ListQty = workitem.ListQty - 0.2M;
@@ -409,33 +409,31 @@ namespace DorraVex
 
                 _IFExcistItem = false;
 
-                bool _ifquencyiszero = false;
+                bool _ifQuantityIsZero = false;
 
-                // The loop variable hides the page field _item inside this loop only. The uses
-                // after the loop refer to the page's ItemList again.
-                foreach (BasketItem _item in BasketHandler.Instance.CurrentBasket.Items)
+                foreach (BasketItem basketItem in BasketHandler.Instance.CurrentBasket.Items)
                 {
-                    if (_item.Item.Code == workitem.Code)
+                    if (basketItem.Item.Code == workitem.Code)
                     {
                         if (_ItemsForPlusAndMinus.IFWeight)
                         {
-                            _item.Quantity = _item.Quantity - 0.2M;
+                            basketItem.Quantity = basketItem.Quantity - 0.2M;
                         }
                         else
                         {
-                            _item.Quantity = _item.Quantity - 1M;
+                            basketItem.Quantity = basketItem.Quantity - 1M;
                         }
 
                         // The basket check is exact equality. A weighed line that drifts below
                         // zero without hitting 0 stays unless the list quantity reached 0; a line
                         // still above zero is only reduced, whatever the list quantity.
-                        if (_item.Quantity == 0)
+                        if (basketItem.Quantity == 0)
                         {
-                            _ifquencyiszero = true;
+                            _ifQuantityIsZero = true;
                         }
-                        if (workitem.ListQty == 0 && _item.Quantity < 0)
+                        if (workitem.ListQty == 0 && basketItem.Quantity < 0)
                         {
-                            _ifquencyiszero = true;
+                            _ifQuantityIsZero = true;
                         }
                         _IFExcistItem = true;
                     }
@@ -443,12 +441,12 @@ namespace DorraVex
 
                 // Removal is by code lookup, because the loop above cannot change the collection
                 // it is iterating.
-                if (_ifquencyiszero)
+                if (_ifQuantityIsZero)
                 {
                     _Basketitem = new BasketItem();
                     _Basketitem.Item = _ItemsForPlusAndMinus;
-                    var _item2 = BasketHandler.Instance.CurrentBasket.Items.Where(a => a.Item.Code == _ItemsForPlusAndMinus.Code).FirstOrDefault();
-                    BasketHandler.Instance.CurrentBasket.Items.Remove(_item2);
+                    var _lineToRemove = BasketHandler.Instance.CurrentBasket.Items.Where(a => a.Item.Code == _ItemsForPlusAndMinus.Code).FirstOrDefault();
+                    BasketHandler.Instance.CurrentBasket.Items.Remove(_lineToRemove);
                     // Reassigning the same collection fires the property setter, so bindings such
                     // as TotalHeader refresh.
                     BasketHandler.Instance.CurrentBasket.Items = BasketHandler.Instance.CurrentBasket.Items;
@@ -456,7 +454,7 @@ namespace DorraVex
                     if (BasketHandler.Instance.CurrentBasket.Items.Count == 0)
                     {
                         BasketHandler.Instance.CurrentBasket.CanSubmit = false;
-                        _item.IfInsertItem = false;
+                        _ItemList.IfInsertItem = false;
                     }
                     else
                     {
@@ -495,10 +493,10 @@ namespace DorraVex
         {
             try
             {
-                Button item = (Button)sender;
-                Item workitem = _item.Items.FirstOrDefault(arg => arg.Code == item.CommandParameter.ToString());
+                Button button = (Button)sender;
+                Item workitem = _ItemList.Items.FirstOrDefault(arg => arg.Code == button.CommandParameter.ToString());
 
-                _ItemsForPlusAndMinus = _item.Items.Where(itm => itm.Code == item.CommandParameter.ToString()).FirstOrDefault();
+                _ItemsForPlusAndMinus = _ItemList.Items.Where(itm => itm.Code == button.CommandParameter.ToString()).FirstOrDefault();
 
                 bool ifGotoNext = true;
 
@@ -541,23 +539,23 @@ namespace DorraVex
 
                     // IfInsertItem is dropped and set again at the end, so the basket indicator
                     // binding sees a change on each press.
-                    _item.IfInsertItem = false;
+                    _ItemList.IfInsertItem = false;
 
                     _IFExcistItem = false;
 
                     // The basket line changes by the same step rather than being set to ListQty,
                     // so a line added elsewhere keeps its own offset.
-                    foreach (BasketItem _item in BasketHandler.Instance.CurrentBasket.Items)
+                    foreach (BasketItem basketItem in BasketHandler.Instance.CurrentBasket.Items)
                     {
-                        if (_item.Item.Code == workitem.Code)
+                        if (basketItem.Item.Code == workitem.Code)
                         {
                             if (_ItemsForPlusAndMinus.IFWeight)
                             {
-                                _item.Quantity = _item.Quantity + 0.2M;
+                                basketItem.Quantity = basketItem.Quantity + 0.2M;
                             }
                             else
                             {
-                                _item.Quantity = _item.Quantity + 1M;
+                                basketItem.Quantity = basketItem.Quantity + 1M;
                             }
 
                             _IFExcistItem = true;
@@ -573,7 +571,7 @@ namespace DorraVex
                         BasketHandler.Instance.CurrentBasket.Items = BasketHandler.Instance.CurrentBasket.Items;   
                     }
 
-                    _item.IfInsertItem = true;
+                    _ItemList.IfInsertItem = true;
 
                     ShowBasketItems.Text = BasketHandler.Instance.CurrentBasket.TotalHeader;
                 }
