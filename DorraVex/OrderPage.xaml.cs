@@ -15,7 +15,7 @@ namespace DorraVex
         private WcfScanAndShopWithCoupons.ItemsCouponsDataContract _ItemsDataContract;
         private int Orderid;
         private bool IFSameQtys;
-        private ItemList _item;
+        private ItemList _ItemList;
         private BasketItem _Basketitem;
         private Basket OrderBasket;
         /// <summary>
@@ -33,7 +33,7 @@ namespace DorraVex
             _ItemsDataContract = new WcfScanAndShopWithCoupons.ItemsCouponsDataContract();
             Orderid = OrderIDOut;
 
-            _item = new ItemList();
+            _ItemList = new ItemList();
         }
         protected override void OnAppearing()
         {
@@ -123,18 +123,18 @@ namespace DorraVex
             bool IFrecordFound = false;
             try
             {
-                string newMessage = await AltaNiaWebClient.Client.ExecPostCallJson("CopyOrderToBasket/", Singleton<JSonHandler>.Instance.Serialize(this._ItemsDataContract));
+                string reply = await AltaNiaWebClient.Client.ExecPostCallJson("CopyOrderToBasket/", Singleton<JSonHandler>.Instance.Serialize(this._ItemsDataContract));
 
 
                 // If Deserialize returns null, this constructor throws, and the catch below turns
                 // that into false.
-                ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract> objectPost = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(
-                    Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(newMessage));
-                if (objectPost != null)
+                ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract> offers = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(
+                    Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(reply));
+                if (offers != null)
                 {
-                    if (objectPost.Count > 0)
+                    if (offers.Count > 0)
                     {
-                        foreach (var itemA in objectPost)
+                        foreach (var itemA in offers)
                         {
                             decimal startPrice = 0;
                             // The invariant culture makes "12.50" parse the same on a
@@ -170,13 +170,13 @@ namespace DorraVex
                             if (itemA.CouponDiscountKategory == "Ποσοστό Έκπτωσης") { couponOffer = "-" + itemA.CouponDiscount + "%"; };
                             if (itemA.CouponDiscountKategory == "Αξιακή Έκπτωση") { couponOffer = "-" + itemA.CouponDiscount + "€"; };
                             if (itemA.CouponDiscountKategory == "Πόντοι") { couponOffer = "+" + itemA.CouponDiscount + " πόντοι"; };
-                            string tooltipToShow = "";
+                            string couponCounts = "";
                             // The singular text is used only for exactly "1". Every other value,
                             // including an empty one, gets the plural.
                             if (itemA.CouponCountPerCustomer == "1")
-                            { tooltipToShow = "Διαθέσιμο Κουπόνι: " + itemA.CouponCountPerCustomer; }
+                            { couponCounts = "Διαθέσιμο Κουπόνι: " + itemA.CouponCountPerCustomer; }
                             else
-                            { tooltipToShow = "Διαθέσιμα Κουπόνια: " + itemA.CouponCountPerCustomer; }
+                            { couponCounts = "Διαθέσιμα Κουπόνια: " + itemA.CouponCountPerCustomer; }
                             
                             bool ifCouponTeam = false;
                             if (itemA.CouponTeam == "1"){ifCouponTeam = true;}
@@ -200,10 +200,10 @@ namespace DorraVex
 
                             }
 
-                            // Every returned line is added to _item, even if it is already in the
-                            // basket. _item lives as long as this page, so a second copy appends
-                            // again.
-                            this._item.Items.Add(
+                            // Every returned line is added to _ItemList, even if it is already in
+                            // the basket. _ItemList lives as long as this page, so a second copy
+                            // appends again.
+                            this._ItemList.Items.Add(
                                         new Item
                                         {
                                             PromoID = itemA.Id,
@@ -229,22 +229,22 @@ namespace DorraVex
                                             AmountWithCoupon = itemA.AmountWithCoupon,
                                             CouponToDate = itemA.CouponToDate,
                                             CouponDescr = offerDetailedDescr,
-                                            CouponCountPerCustomer=tooltipToShow,
+                                            CouponCountPerCustomer=couponCounts,
                                             CouponCondition = itemA.CouponCondition
                                             ,IfCouponTeam=ifCouponTeam
                                             ,MaxQty=maxQty
                                         });
                             // TotalHeader takes the PassKey of the first line that finds it empty.
-                            if (this._item.TotalHeader == "")
+                            if (this._ItemList.TotalHeader == "")
                             {
-                                this._item.TotalHeader = itemA.PassKey;
+                                this._ItemList.TotalHeader = itemA.PassKey;
                             }
                             // The match is by item code only. A line already in the basket is left
                             // as it is, and its quantity is not added to.
                             IFrecordFound = false;
-                            foreach (BasketItem item2 in BasketHandler.Instance.CurrentBasket.Items)
+                            foreach (BasketItem basketItem in BasketHandler.Instance.CurrentBasket.Items)
                             {
-                                if (item2.Item.Code == itemA.Itemcode)
+                                if (basketItem.Item.Code == itemA.Itemcode)
                                 {
                                     IFrecordFound = true;
                                 }
@@ -254,9 +254,9 @@ namespace DorraVex
                             {
 
                                 this._Basketitem = new BasketItem();
-                                // This takes the first Item in _item with this code, which may be
-                                // one added by an earlier copy on this page.
-                                this._Basketitem.Item = _item.Items.Where(p => p.Code == itemA.Itemcode).FirstOrDefault();
+                                // This takes the first Item in _ItemList with this code, which may
+                                // be one added by an earlier copy on this page.
+                                this._Basketitem.Item = _ItemList.Items.Where(p => p.Code == itemA.Itemcode).FirstOrDefault();
                                 decimal orderQty = 1;
                                 // On success PassKey holds the line's quantity. When PassKey does
                                 // not parse, the quantity is 1.
