@@ -11,13 +11,13 @@ namespace DorraVex
 {
     public partial class BasketPage : AppPage
     {
-        private CustomerPoints GetCustomerPoint;
+        private CustomerPoints _CustomerPoints;
 
         public BasketPage()
         {
             InitializeComponent();
             Xamarin.Forms.NavigationPage.SetHasBackButton(this, false);
-            GetCustomerPoint = new CustomerPoints();
+            _CustomerPoints = new CustomerPoints();
 
             if (AppConstants.IfGoogleAnalyticsEnabled == 1)
             {
@@ -187,7 +187,7 @@ namespace DorraVex
                 }
                 else
                 {
-                    await InsertBaskerForCheckService();
+                    await InsertBasketForCheckService();
                 }
             });
 
@@ -207,7 +207,7 @@ namespace DorraVex
         /// from the network or from parsing, is swallowed and reported only as false. Callers
         /// ignore the return value.
         /// </summary>
-        private async Task<bool> InsertBaskerForCheckService()
+        private async Task<bool> InsertBasketForCheckService()
         {
             try
             {
@@ -323,7 +323,7 @@ namespace DorraVex
                     }
                     else
                     {
-                        await InsertBaskerForCheckService();
+                        await InsertBasketForCheckService();
                     }
                 });
             }
@@ -400,42 +400,42 @@ namespace DorraVex
                 {
                     // Only the first answer carries the customer's point totals. A field that
                     // comes back empty keeps the value from an earlier submit, because
-                    // GetCustomerPoint lives as long as the page.
+                    // _CustomerPoints lives as long as the page.
                     if (ifI == 0)
                     {
                         if (!string.IsNullOrEmpty(answer.CustomerPoint))
                         {
-                            this.GetCustomerPoint.CustomerPoint = answer.CustomerPoint;
+                            this._CustomerPoints.CustomerPoint = answer.CustomerPoint;
                         }
                         if (!string.IsNullOrEmpty(answer.LastPointMove))
                         {
-                            this.GetCustomerPoint.LastPointMove = answer.LastPointMove;
+                            this._CustomerPoints.LastPointMove = answer.LastPointMove;
                         }
                         if (!string.IsNullOrEmpty(answer.AmountPoint))
                         {
-                            this.GetCustomerPoint.AmountPoint = answer.AmountPoint;
+                            this._CustomerPoints.AmountPoint = answer.AmountPoint;
                         }
                         if (!string.IsNullOrEmpty(answer.ItemPoint))
                         {
-                            this.GetCustomerPoint.ItemPoint = answer.ItemPoint;
+                            this._CustomerPoints.ItemPoint = answer.ItemPoint;
                         }
                         if (!string.IsNullOrEmpty(answer.AmountDoublePoint))
                         {
-                            this.GetCustomerPoint.AmountDoublePoint = answer.AmountDoublePoint;
+                            this._CustomerPoints.AmountDoublePoint = answer.AmountDoublePoint;
                         }
 
                         int iTmpAmount = 0;
                         int iTmpItem = 0;
                         int iTmpDoubleAmount = 0;
                         int iTmpCustomerLastPoint = 0;
-                        int.TryParse(this.GetCustomerPoint.CustomerPoint, out iTmpCustomerLastPoint);
-                        int.TryParse(this.GetCustomerPoint.AmountPoint, out iTmpAmount);
-                        int.TryParse(this.GetCustomerPoint.ItemPoint, out iTmpItem);
-                        int.TryParse(this.GetCustomerPoint.AmountDoublePoint, out iTmpDoubleAmount);
+                        int.TryParse(this._CustomerPoints.CustomerPoint, out iTmpCustomerLastPoint);
+                        int.TryParse(this._CustomerPoints.AmountPoint, out iTmpAmount);
+                        int.TryParse(this._CustomerPoints.ItemPoint, out iTmpItem);
+                        int.TryParse(this._CustomerPoints.AmountDoublePoint, out iTmpDoubleAmount);
 
                         // Fields that fail to parse count as 0. For example, a balance of "120"
                         // plus amount points "15", item points "5" and double points "" gives 140.
-                        this.GetCustomerPoint.NewPointWithTransaction = iTmpCustomerLastPoint + iTmpAmount + iTmpItem + iTmpDoubleAmount;
+                        this._CustomerPoints.NewPointWithTransaction = iTmpCustomerLastPoint + iTmpAmount + iTmpItem + iTmpDoubleAmount;
                     }
 
                     decimal _tmpCost = 0;
@@ -456,10 +456,10 @@ namespace DorraVex
                         _calcValue = _tmpCost / _tmpQty;
                     }
 
-                    bool IfheCoupon = false;
+                    bool ifHasCoupon = false;
                     if (answer.CouponID != "" && answer.CouponID != null)
                     {
-                        IfheCoupon = true;
+                        ifHasCoupon = true;
                     }
 
                     string tmpCoupDiscount1 = "";
@@ -496,7 +496,7 @@ namespace DorraVex
                             PhotoUrl = answer.AnswerOk,
                             DetailedDescription = "Πρέπει να βάλω την περιγραφή της προσφοράς",
                             ExtraInfo = "Εάν χρειάζεται θα το βάλω...",
-                            IfHasCoupon = IfheCoupon,
+                            IfHasCoupon = ifHasCoupon,
                             CouponDiscount = tmpCoupDiscount1,
                             AmountWithCoupon = answer.AmountWithCoupon
                         }
@@ -505,7 +505,7 @@ namespace DorraVex
                     _basket.Items.Add(myBask);
                     ifI = ifI + 1;
                 }
-                await Navigation.PushAsync(new ConfirmPage(_basket, this.GetCustomerPoint));
+                await Navigation.PushAsync(new ConfirmPage(_basket, this._CustomerPoints));
             }
             catch (Exception ex)
             {

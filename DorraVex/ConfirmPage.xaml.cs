@@ -12,10 +12,10 @@ namespace DorraVex
     public partial class ConfirmPage : AppPage
     {
 
-        Basket _item;
-        CustomerPoints _GetCustomerPoints = new CustomerPoints();
+        Basket _basket;
+        CustomerPoints _CustomerPoints = new CustomerPoints();
 
-        public ConfirmPage(Basket item, CustomerPoints points)
+        public ConfirmPage(Basket basket, CustomerPoints points)
         {
             InitializeComponent();
 
@@ -24,25 +24,25 @@ namespace DorraVex
                 Analytics?.RegisterScreen(this.GetType().ToString());
             }
             
-            BindingContext = _item = item;
+            BindingContext = _basket = basket;
 
-            _GetCustomerPoints = points;
+            _CustomerPoints = points;
 
             // Submitting is allowed only when at least one basket line has a PhotoUrl other than
             // this marker text; an empty basket leaves it false.
-            if (_item.Items.Count(x => x.Item.PhotoUrl != "Δεν βρέθηκε η προσφορά") > 0)
+            if (_basket.Items.Count(x => x.Item.PhotoUrl != "Δεν βρέθηκε η προσφορά") > 0)
             {
-                _item.CanSubmit = true;
+                _basket.CanSubmit = true;
             }
             else
             { 
-                _item.CanSubmit = false;
+                _basket.CanSubmit = false;
             }
 
 
             // The basket total is stored in AppConstants here, when the page is built, so later
             // changes to the basket are not reflected there.
-            AppConstants.BasketSumAmount = _item.Items.Sum(p => p.Value);
+            AppConstants.BasketSumAmount = _basket.Items.Sum(p => p.Value);
         }
 
         protected override void OnAppearing()
@@ -50,15 +50,15 @@ namespace DorraVex
             base.OnAppearing();
 
             // The discount alert is shown only when the basket can be submitted.
-            if (_item.CanSubmit == true)
+            if (_basket.CanSubmit == true)
             {
-                if (_item.Items.Count(x => x.Item.Price < 0) > 0)
+                if (_basket.Items.Count(x => x.Item.Price < 0) > 0)
                 {
                     // Discount lines have negative prices, so the sum is negated to show a
                     // positive amount. For example, lines of -1.50 and -0.50 show "2.00 €".
-                    var discountAmount1 = _item.Items.Where(x => x.Item.Price < 0).Sum(x => x.Item.Price);
-                    discountAmount1 = discountAmount1 * -1;
-                    DisplayAlert("Κερδίσατε Έκπτωση " + discountAmount1 + " €", "Η Έκπτωση έχει υπολογιστεί στο καλάθι σας", "ok");
+                    var discountAmount = _basket.Items.Where(x => x.Item.Price < 0).Sum(x => x.Item.Price);
+                    discountAmount = discountAmount * -1;
+                    DisplayAlert("Κερδίσατε Έκπτωση " + discountAmount + " €", "Η Έκπτωση έχει υπολογιστεί στο καλάθι σας", "ok");
                 }
             }
         }
@@ -76,8 +76,8 @@ namespace DorraVex
           
             // Clearing CanSubmit before the first await keeps a second tap from sending another
             // request while this one is running.
-            _item.CanSubmit = false;
-            _item.IsBusy = true;
+            _basket.CanSubmit = false;
+            _basket.IsBusy = true;
 
             try
             {
@@ -92,8 +92,8 @@ namespace DorraVex
                 if (result_net == null)
                 {
                     await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
-                    _item.IsBusy = false;
-                    _item.CanSubmit = true;
+                    _basket.IsBusy = false;
+                    _basket.CanSubmit = true;
                     return;
                 }
                 if (result_net.IfOkFromService == true)
@@ -107,32 +107,32 @@ namespace DorraVex
                     // value counts as a service problem.
                     if (netMinBasket > 0)
                     {
-                        var ThisBasketAmount = _item.Items.Sum(x => x.Value);
+                        var ThisBasketAmount = _basket.Items.Sum(x => x.Value);
                         // A basket total equal to the minimum passes; only a strictly smaller
                         // total stops the order.
                         if (ThisBasketAmount < netMinBasket)
                         {
                             await DisplayAlert("Η διαδικασία διακόπηκε ", "Δεν έχετε συμπληρώσει το όριο των " + netMinBasket.ToString() + "€", "ok");
-                            _item.CanSubmit = false;
-                            _item.IsBusy = false;
+                            _basket.CanSubmit = false;
+                            _basket.IsBusy = false;
                             return;
                         }
-                        _item.CanSubmit = true;
+                        _basket.CanSubmit = true;
                     }
                     else
                     {
 
                         await DisplayAlert("Υπάρχει πρόβλημα με το καλάθι", "Δοκιμάστε αργότερα", "ok");
-                        _item.IsBusy = false;
-                        _item.CanSubmit = true;
+                        _basket.IsBusy = false;
+                        _basket.CanSubmit = true;
                         return;
                     }
                 }
                 else
                 {
                     await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
-                    _item.IsBusy = false;
-                    _item.CanSubmit = true;
+                    _basket.IsBusy = false;
+                    _basket.CanSubmit = true;
                     return;
                 }
 
@@ -141,19 +141,19 @@ namespace DorraVex
             catch (Exception)
             {
                 await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
-                _item.IsBusy = false;
-                _item.CanSubmit = true;
+                _basket.IsBusy = false;
+                _basket.CanSubmit = true;
                 return;
             }
 
            
-            _item.IsBusy = false;
+            _basket.IsBusy = false;
             // CanSubmit stays false while the delivery page is being pushed, so the submit action
             // cannot open it twice; it is set back to true once PushAsync completes.
-            _item.CanSubmit = false;
-            await Navigation.PushAsync(new DeliveryInfoPage(_item, _GetCustomerPoints));
+            _basket.CanSubmit = false;
+            await Navigation.PushAsync(new DeliveryInfoPage(_basket, _CustomerPoints));
         
-            _item.CanSubmit = true;
+            _basket.CanSubmit = true;
         }
     }
     

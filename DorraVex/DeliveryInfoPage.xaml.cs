@@ -12,7 +12,7 @@ namespace DorraVex
     public partial class DeliveryInfoPage : AppPage
     {
         CustomerInfo _CustomerInfo = new CustomerInfo();
-        Basket _item = new Basket();
+        Basket _basket = new Basket();
         GiftsTotal _AllDeliveryTimes = new GiftsTotal();
         int StoreIdOut;
         /// <summary>
@@ -27,9 +27,9 @@ namespace DorraVex
         /// for values that parse as positive integers. Values that do not parse give 0 and leave
         /// the flags off.
         /// </summary>
-        public DeliveryInfoPage(Basket item, CustomerPoints points)
+        public DeliveryInfoPage(Basket basket, CustomerPoints points)
         {
-            _item = item;            
+            _basket = basket;            
             InitializeComponent();
             this.BindingContext = _CustomerInfo;
             BeforeTransactionPoint.Text = points.CustomerPoint;
@@ -465,7 +465,7 @@ namespace DorraVex
             String Address = AddressPicker.Items[AddressPicker.SelectedIndex];
             String Time = TimePicker.Items[TimePicker.SelectedIndex];
             AppConstants.IfBulkReceipt = _CustomerInfo.CheckCustomersAfm;
-            await Navigation.PushAsync(new DeliveryTimePage(_item, Address, Time));
+            await Navigation.PushAsync(new DeliveryTimePage(_basket, Address, Time));
         }
 
         /// <summary>

@@ -13,11 +13,11 @@ namespace DorraVex
     /// </summary>
     public partial class DeliveryTimePage : AppPage
     {
-        Basket _item;
+        Basket _basket;
         string _Address;
         string _Time;
 
-        public DeliveryTimePage(Basket item, string Address, string Time)
+        public DeliveryTimePage(Basket basket, string Address, string Time)
         {
             InitializeComponent();
 
@@ -26,7 +26,7 @@ namespace DorraVex
                 ESAnalytics.Analytics?.RegisterScreen(GetType().ToString());
             }
 
-            BindingContext = _item = item;
+            BindingContext = _basket = basket;
             _Address = Address;
             _Time = Time;
 
@@ -53,8 +53,8 @@ namespace DorraVex
         private async void OnSubmit(object sender, EventArgs e)
         {
             // Cleared before the first await so a second tap cannot send the order twice.
-            _item.CanSubmit = false;
-            _item.IsBusy = true;
+            _basket.CanSubmit = false;
+            _basket.IsBusy = true;
 
             try
             {
@@ -87,13 +87,13 @@ namespace DorraVex
                 if (answer == null || answer.Count == 0)
                 {
                     await DisplayAlert("Η παραγγελία δεν καταχωρήθηκε", "Δοκιμάστε αργότερα", "ok");
-                    _item.CanSubmit = true;
+                    _basket.CanSubmit = true;
                     return;
                 }
                 if (answer[0].AnswerOk != "true")
                 {
                     await DisplayAlert("Η παραγγελία δεν καταχωρήθηκε", answer[0].AnswerOk, "ok");
-                    _item.CanSubmit = true;
+                    _basket.CanSubmit = true;
                     return;
                 }
 
@@ -119,11 +119,11 @@ namespace DorraVex
             {
                 await DisplayAlert("Πρόβλημα επικοινωνίας", "Δοκιμάστε αργότερα", "ok");
                 ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ " + ex.ToString());
-                _item.CanSubmit = true;
+                _basket.CanSubmit = true;
             }
             finally
             {
-                _item.IsBusy = false;
+                _basket.IsBusy = false;
             }
         }
     }
