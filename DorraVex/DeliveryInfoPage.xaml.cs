@@ -19,7 +19,7 @@ namespace DorraVex
         /// Set while the address or slot pickers are being rebuilt in code, so that
         /// SelectedIndexChanged ignores the selection changes this causes.
         /// </summary>
-        bool IfLoadindDeliveryTime;
+        bool IfLoadingDeliveryTime;
 
         string AfmDescr = "";
         /// <summary>
@@ -218,7 +218,7 @@ namespace DorraVex
         {
             try
             {
-                IfLoadindDeliveryTime = true;
+                IfLoadingDeliveryTime = true;
                 _CustomerInfo.IsBusy = true;
                 WcfScanAndShopWithCoupons.CustCheckCouponsDataContract Inpt = new WcfScanAndShopWithCoupons.CustCheckCouponsDataContract
                 {
@@ -249,8 +249,8 @@ namespace DorraVex
                     {
                         // Slots are listed in ascending numeric order of their sort key, so the
                         // picker order follows that key and not the order of the server response.
-                        var MyResult = _AllDeliveryTimes.Items.Where(p => p.CouponID == StoreIdOut.ToString()).OrderBy(a => int.Parse(a.CreateDate));
-                        foreach (var item in MyResult)
+                        var storeSlots = _AllDeliveryTimes.Items.Where(p => p.CouponID == StoreIdOut.ToString()).OrderBy(a => int.Parse(a.CreateDate));
+                        foreach (var item in storeSlots)
                         {
                             TimePicker.Items.Insert(i, item.CouponDescr);
                             i += 1;
@@ -275,7 +275,7 @@ namespace DorraVex
                 // IsBusy and the loading flag are reset in the finally block, so they are cleared
                 // on both success and failure.
                 _CustomerInfo.IsBusy = false;
-                IfLoadindDeliveryTime = false;
+                IfLoadingDeliveryTime = false;
             }
                                                                                                         
         }
@@ -331,9 +331,9 @@ namespace DorraVex
                         // The flag is raised after Add, so only the selection change is suppressed
                         // here; the slot list is then rebuilt by TakeDataDeliveryTime for the
                         // invoice address area.
-                        IfLoadindDeliveryTime = true;
+                        IfLoadingDeliveryTime = true;
                         AddressPicker.SelectedIndex = pos - 1;
-                        IfLoadindDeliveryTime = false;
+                        IfLoadingDeliveryTime = false;
                         _CustomerInfo.IsBusy = false;
                         TakeDataDeliveryTime();
                     }
@@ -352,7 +352,7 @@ namespace DorraVex
             // Rebuilding the pickers in code sets SelectedIndex, which raises this handler. While
             // the flag is set, those programmatic changes must not reload the slot list or switch
             // the store.
-            if (IfLoadindDeliveryTime) return;
+            if (IfLoadingDeliveryTime) return;
             
             _CustomerInfo.IsBusy = true;
             // The picker is matched by its displayed text, so the first address whose text equals
@@ -400,7 +400,7 @@ namespace DorraVex
                         // can be reselected in the new store's list. If it is there, for example
                         // at position 3 of the new list, PosDefault becomes 3; if not, the first
                         // slot is selected.
-                        String PickedIndex = TimePicker.SelectedIndex >= 0 ? TimePicker.Items[TimePicker.SelectedIndex] : "";
+                        String PickedTime = TimePicker.SelectedIndex >= 0 ? TimePicker.Items[TimePicker.SelectedIndex] : "";
                         TimePicker.Items.Clear();
 
                         int i = 0;
@@ -411,11 +411,11 @@ namespace DorraVex
                             // Slots are matched by comparing strings with the parsed store id. An
                             // area of "012" parses to 12 and then only matches items whose
                             // CouponID is "12".
-                            var MyResult = _AllDeliveryTimes.Items.Where(p => p.CouponID == StoreIdOut.ToString()).OrderBy(a => int.Parse(a.CreateDate));
-                            foreach (var item in MyResult)
+                            var storeSlots = _AllDeliveryTimes.Items.Where(p => p.CouponID == StoreIdOut.ToString()).OrderBy(a => int.Parse(a.CreateDate));
+                            foreach (var item in storeSlots)
                             {
                                 TimePicker.Items.Insert(i, item.CouponDescr);
-                                if (PickedIndex == item.CouponDescr)
+                                if (PickedTime == item.CouponDescr)
                                 {
                                     PosDefault = i;                                   
                                 }
@@ -510,12 +510,12 @@ namespace DorraVex
                     else
                     {
                         _CustomerInfo.IsBusy = true;
-                        IfLoadindDeliveryTime = true;
+                        IfLoadingDeliveryTime = true;
                         AddressPicker.Items.Add(_CustomerInfo.FirstName);
                         int pos = AddressPicker.Items.Count;
                         AfmDescr = _CustomerInfo.FirstName;
                         AddressPicker.SelectedIndex = pos - 1;
-                        IfLoadindDeliveryTime = false;
+                        IfLoadingDeliveryTime = false;
                         _CustomerInfo.IsBusy = false;
                         TakeDataDeliveryTime();
                     }
@@ -652,7 +652,7 @@ namespace DorraVex
                       // Raised before the picker is cleared and refilled so the resulting
                       // selection changes do not trigger a store switch. It is lowered again only
                       // on the success path.
-                      IfLoadindDeliveryTime = true;
+                      IfLoadingDeliveryTime = true;
                 AddressPicker.Items.Clear();
                 string AdressA = _CustomerInfo.Address + " " + _CustomerInfo.AddressNo;
                 if (AdressA.Trim() == "")
@@ -674,7 +674,7 @@ namespace DorraVex
 
 
                 AddressPicker.SelectedIndex = 0;
-                IfLoadindDeliveryTime = false;
+                IfLoadingDeliveryTime = false;
                 _CustomerInfo.IsBusy = false;
                 // Returns false only when the request or the parsing throws, and OnAppearing then
                 // stops before loading any slots.
