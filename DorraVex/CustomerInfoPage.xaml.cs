@@ -93,22 +93,22 @@ namespace DorraVex
                 WcfScanAndShopWithCoupons.CustCheckCouponsDataContract CustCheckCoupons = new WcfScanAndShopWithCoupons.CustCheckCouponsDataContract() { Customerid = LoginModel.Model.MasCardCode, PassKey = AppConstants.PassKey };
 
                 var szRes = await AltaNiaWebClient.Client.ExecPostCallJson("GetCustomerWithAfmSynch/", Singleton<JSonHandler>.Instance.Serialize<WcfScanAndShopWithCoupons.CustCheckCouponsDataContract>(CustCheckCoupons));
-                ObservableCollection<WcfScanAndShopWithCoupons.CustomersWithAfmDataContract> LW = new ObservableCollection<WcfScanAndShopWithCoupons.CustomersWithAfmDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.CustomersWithAfmDataContract>>(szRes));
+                ObservableCollection<WcfScanAndShopWithCoupons.CustomersWithAfmDataContract> customerList = new ObservableCollection<WcfScanAndShopWithCoupons.CustomersWithAfmDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.CustomersWithAfmDataContract>>(szRes));
 
 
                 // Fields are copied only when exactly one record comes back. Zero or several
                 // records leave the model unchanged.
-                if (LW != null && LW.Count == 1)
+                if (customerList != null && customerList.Count == 1)
                 {
-                    _CustomerInfo.FirstName = LW[0].FirstName;
-                    _CustomerInfo.LastName = LW[0].LastName;
-                    _CustomerInfo.Telephone = LW[0].Telephone;
-                    _CustomerInfo.Address = LW[0].Address;
-                    _CustomerInfo.AddressNo = LW[0].AddressNo;
-                    _CustomerInfo.Area = LW[0].Area;
-                    _CustomerInfo.City = LW[0].City;
-                    _CustomerInfo.EMail = LW[0].EMail;
-                    if (LW[0].IFPointOut == "1")
+                    _CustomerInfo.FirstName = customerList[0].FirstName;
+                    _CustomerInfo.LastName = customerList[0].LastName;
+                    _CustomerInfo.Telephone = customerList[0].Telephone;
+                    _CustomerInfo.Address = customerList[0].Address;
+                    _CustomerInfo.AddressNo = customerList[0].AddressNo;
+                    _CustomerInfo.Area = customerList[0].Area;
+                    _CustomerInfo.City = customerList[0].City;
+                    _CustomerInfo.EMail = customerList[0].EMail;
+                    if (customerList[0].IFPointOut == "1")
                     {
                         _CustomerInfo.IFPointOut = true;
                     }
@@ -116,10 +116,10 @@ namespace DorraVex
                     {
                         _CustomerInfo.IFPointOut = false;
                     }
-                    _CustomerInfo.MobilePhone = LW[0].MobilePhone;
-                    _CustomerInfo.Pin = LW[0].Pin;
-                    _CustomerInfo.Zip = LW[0].Zip;
-                    if (LW[0].IFPointOut == "1")
+                    _CustomerInfo.MobilePhone = customerList[0].MobilePhone;
+                    _CustomerInfo.Pin = customerList[0].Pin;
+                    _CustomerInfo.Zip = customerList[0].Zip;
+                    if (customerList[0].IFPointOut == "1")
                     {
                         _CustomerInfo.IFPointOut = true;
                     }
@@ -127,10 +127,10 @@ namespace DorraVex
                     {
                         _CustomerInfo.IFPointOut = false;
                     }
-                    _CustomerInfo.Address2Descr = LW[0].Address2Descr;
-                    _CustomerInfo.Address3Descr = LW[0].Address3Descr;
+                    _CustomerInfo.Address2Descr = customerList[0].Address2Descr;
+                    _CustomerInfo.Address3Descr = customerList[0].Address3Descr;
                     // Statuses "0" and "4" turn coupons on and lock them, as in the constructor.
-                    if (LW[0].MasCardPinStatus == "0" || LW[0].MasCardPinStatus == "4")
+                    if (customerList[0].MasCardPinStatus == "0" || customerList[0].MasCardPinStatus == "4")
                     {
                         _CustomerInfo.IfShowCoupons = true;
                         _CustomerInfo.IsEnabledShowCoupons = false;
@@ -142,12 +142,12 @@ namespace DorraVex
                     // Reset first so a customer without a tax number hides the field even if an
                     // earlier load set it.
                     _CustomerInfo.IfCustomerHasAfm = false;
-                    if (!string.IsNullOrEmpty(LW[0].Afm))
+                    if (!string.IsNullOrEmpty(customerList[0].Afm))
                     {
                         _CustomerInfo.IfCustomerHasAfm = true;
                         // The stored value carries a display label prefix, so it is not the raw
                         // number.
-                        _CustomerInfo.Afm = "ΑΦΜ : " + LW[0].Afm;
+                        _CustomerInfo.Afm = "ΑΦΜ : " + customerList[0].Afm;
                     }
                 }
                 _CustomerInfo.IsBusy = false;
@@ -178,18 +178,18 @@ namespace DorraVex
                 WcfScanAndShopWithCoupons.CustCheckCouponsDataContract CustCheckCoupons = new WcfScanAndShopWithCoupons.CustCheckCouponsDataContract() { Customerid = LoginModel.Model.MasCardCode, PassKey = AppConstants.PassKey };
 
                 var szRes = await AltaNiaWebClient.Client.ExecPostCallJson("GetCustomerSynch/", Singleton<JSonHandler>.Instance.Serialize<WcfScanAndShopWithCoupons.CustCheckCouponsDataContract>(CustCheckCoupons));
-                ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract> WsCustWithAfm = new ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>>(szRes));
-                if (WsCustWithAfm != null && WsCustWithAfm.Count == 1)
+                ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract> customerList = new ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>>(szRes));
+                if (customerList != null && customerList.Count == 1)
                 {
-                    _CustomerInfo.FirstName = WsCustWithAfm[0].FirstName;
-                    _CustomerInfo.LastName = WsCustWithAfm[0].LastName;
-                    _CustomerInfo.Telephone = WsCustWithAfm[0].Telephone;
-                    _CustomerInfo.Address = WsCustWithAfm[0].Address;
-                    _CustomerInfo.AddressNo = WsCustWithAfm[0].AddressNo;
-                    _CustomerInfo.Area = WsCustWithAfm[0].Area;
-                    _CustomerInfo.City = WsCustWithAfm[0].City;
-                    _CustomerInfo.EMail = WsCustWithAfm[0].EMail;
-                    if (WsCustWithAfm[0].IFPointOut == "1")
+                    _CustomerInfo.FirstName = customerList[0].FirstName;
+                    _CustomerInfo.LastName = customerList[0].LastName;
+                    _CustomerInfo.Telephone = customerList[0].Telephone;
+                    _CustomerInfo.Address = customerList[0].Address;
+                    _CustomerInfo.AddressNo = customerList[0].AddressNo;
+                    _CustomerInfo.Area = customerList[0].Area;
+                    _CustomerInfo.City = customerList[0].City;
+                    _CustomerInfo.EMail = customerList[0].EMail;
+                    if (customerList[0].IFPointOut == "1")
                     {
                         _CustomerInfo.IFPointOut = true;
                     }
@@ -197,10 +197,10 @@ namespace DorraVex
                     {
                         _CustomerInfo.IFPointOut = false;
                     }
-                    _CustomerInfo.MobilePhone = WsCustWithAfm[0].MobilePhone;
-                    _CustomerInfo.Pin = WsCustWithAfm[0].Pin;
-                    _CustomerInfo.Zip = WsCustWithAfm[0].Zip;
-                    if (WsCustWithAfm[0].IFPointOut == "1")
+                    _CustomerInfo.MobilePhone = customerList[0].MobilePhone;
+                    _CustomerInfo.Pin = customerList[0].Pin;
+                    _CustomerInfo.Zip = customerList[0].Zip;
+                    if (customerList[0].IFPointOut == "1")
                     {
                         _CustomerInfo.IFPointOut = true;
                     }
@@ -208,9 +208,9 @@ namespace DorraVex
                     {
                         _CustomerInfo.IFPointOut = false;
                     }
-                    _CustomerInfo.Address2Descr = WsCustWithAfm[0].Address2Descr;
-                    _CustomerInfo.Address3Descr = WsCustWithAfm[0].Address3Descr;
-                    if (WsCustWithAfm[0].MasCardPinStatus == "0" || WsCustWithAfm[0].MasCardPinStatus == "4")
+                    _CustomerInfo.Address2Descr = customerList[0].Address2Descr;
+                    _CustomerInfo.Address3Descr = customerList[0].Address3Descr;
+                    if (customerList[0].MasCardPinStatus == "0" || customerList[0].MasCardPinStatus == "4")
                     {
                         _CustomerInfo.IfShowCoupons = true;
                         _CustomerInfo.IsEnabledShowCoupons = false;
@@ -269,14 +269,14 @@ namespace DorraVex
         }
         async void OnSubmit(object sender, EventArgs e)
         {
-            bool s = false;
+            bool ifAllFilled = false;
             if (!(_CustomerInfo.FirstName == "" || _CustomerInfo.LastName == "" || _CustomerInfo.Telephone == "" || _CustomerInfo.Address == "" ||
                _CustomerInfo.AddressNo == "" || _CustomerInfo.Area == "" || _CustomerInfo.City == "" || _CustomerInfo.EMail == ""
                || _CustomerInfo.MobilePhone == "" || _CustomerInfo.Zip == ""))
             {
-                s = true;
+                ifAllFilled = true;
             };
-            if (!s)
+            if (!ifAllFilled)
             {
                 await DisplayAlert("Λάθος καταχώρηση", "Δεν έχουν καταχωρηθεί όλα τα στοιχεία", "ok");
                 return;

@@ -106,8 +106,8 @@ namespace DorraVex
             {
                 if (_ItemsDataContract == null) return false;
                 // Exactly one offer is expected. Any other count is treated as "offer not found".
-                string _item1 = await AltaNiaWebClient.Client.ExecPostCallJson("GetOfferItemCustWithCoupons/", Singleton<JSonHandler>.Instance.Serialize<WcfScanAndShopWithCoupons.ItemsCouponsDataContract>(_ItemsDataContract));
-                ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract> CurItems = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(_item1));
+                string _reply = await AltaNiaWebClient.Client.ExecPostCallJson("GetOfferItemCustWithCoupons/", Singleton<JSonHandler>.Instance.Serialize<WcfScanAndShopWithCoupons.ItemsCouponsDataContract>(_ItemsDataContract));
+                ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract> CurItems = new ObservableCollection<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.PromoItemsCouponDataContract>>(_reply));
                 if (CurItems != null && CurItems.Count == 1)
                 {
 					Item item = new Item();
@@ -188,24 +188,24 @@ namespace DorraVex
                         _CoupCounts = "Διαθέσιμα Κουπόνια: " + CurItems[0].CouponCountPerCustomer;
                     }
 
-                    bool _If = false;
+                    bool _IfCouponTeam = false;
                     // CouponTeam "1" marks a group coupon. Its description is then rewritten to
                     // include the count and the group name.
                     if (CurItems[0].CouponTeam == "1")
                     {
-                        _If = true;
+                        _IfCouponTeam = true;
                     }
-                    string _CoupDescr2 = CurItems[0].CouponDescr;
+                    string _CoupDescr = CurItems[0].CouponDescr;
 
-                    if (_If)
+                    if (_IfCouponTeam)
                     {
                         if (CurItems[0].CouponCountPerCustomer == "1")
                         {
-                            _CoupDescr2 = "Ισχύει για " + CurItems[0].CouponCountPerCustomer + " είδος από την ομάδα " + CurItems[0].CouponDescr;
+                            _CoupDescr = "Ισχύει για " + CurItems[0].CouponCountPerCustomer + " είδος από την ομάδα " + CurItems[0].CouponDescr;
                         }
                         else
                         {
-                            _CoupDescr2 = "Ισχύει για " + CurItems[0].CouponCountPerCustomer + " είδη από την ομάδα " + CurItems[0].CouponDescr;
+                            _CoupDescr = "Ισχύει για " + CurItems[0].CouponCountPerCustomer + " είδη από την ομάδα " + CurItems[0].CouponDescr;
                         }
                     }
 
@@ -216,10 +216,10 @@ namespace DorraVex
                     item.CouponDiscount = _CoupDiscount;
                     item.AmountWithCoupon = CurItems[0].AmountWithCoupon;
                     item.CouponToDate = CurItems[0].CouponToDate;
-                    item.CouponDescr = _CoupDescr2;
+                    item.CouponDescr = _CoupDescr;
                     item.CouponCountPerCustomer = _CoupCounts;
                     item.CouponCondition = CurItems[0].CouponCondition;
-                    item.IfCouponTeam = _If;
+                    item.IfCouponTeam = _IfCouponTeam;
 
 					// The basket's busy flag is cleared on the success path and on both failure
 					// paths.
@@ -325,11 +325,11 @@ namespace DorraVex
 
         void QtyTextChanged(object sender, TextChangedEventArgs e)
         {
-            decimal _C = Decimal.MinusOne;
+            decimal _TypedQty = Decimal.MinusOne;
             decimal _MaxQty = 100;
             // Text that does not parse is replaced by the previous text; an emptied field is left
             // for the next digits, and OnSubmit refuses it if it stays empty.
-            if (!decimal.TryParse(e.NewTextValue, out _C) && !string.IsNullOrEmpty(e.NewTextValue))
+            if (!decimal.TryParse(e.NewTextValue, out _TypedQty) && !string.IsNullOrEmpty(e.NewTextValue))
             {
                 _item.QtyString = e.OldTextValue;
             }
@@ -344,7 +344,7 @@ namespace DorraVex
                         _MaxQty = _item.Item.MaxQty;
                     }
                     // Typed text above the limit is replaced by the previous text.
-                    if (_C > _MaxQty)
+                    if (_TypedQty > _MaxQty)
                         Quan1.Text = e.OldTextValue;
                 }
             }

@@ -42,9 +42,9 @@ namespace DorraVex
                     PassKey = AppConstants.PassKey
                 };
 
-                string fetctCustResult = await AltaNiaWebClient.Client.ExecPostCallJson("ForgotPinSynch/", Singleton<JSonHandler>.Instance.Serialize(cust));
+                string fetchCustResult = await AltaNiaWebClient.Client.ExecPostCallJson("ForgotPinSynch/", Singleton<JSonHandler>.Instance.Serialize(cust));
 
-                if (Singleton<JSonHandler>.Instance.Deserialize<string>(fetctCustResult) == "false")
+                if (Singleton<JSonHandler>.Instance.Deserialize<string>(fetchCustResult) == "false")
                 {
                     await DisplayAlert("Αποτυχία Σύνδεσης", "Δεν έχετε καταχωρήσεί τα απαραίτητα στοιχεία", "ok");
                     ESAnalytics.Analytics?.RegisterException(GetType().ToString() + " _ exception pin", 0);
@@ -94,9 +94,9 @@ namespace DorraVex
                         PassKey = AppConstants.PassKey
                     };
 
-                    string fetctCustResult = await AltaNiaWebClient.Client.ExecPostCallJson("GetCustomerSynch/", Singleton<JSonHandler>.Instance.Serialize(cust));
+                    string fetchCustResult = await AltaNiaWebClient.Client.ExecPostCallJson("GetCustomerSynch/", Singleton<JSonHandler>.Instance.Serialize(cust));
 
-                    ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract> customerList = new ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>>(fetctCustResult));
+                    ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract> customerList = new ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>>(fetchCustResult));
 
                     if (customerList != null && customerList.Count == 1)
                     {
@@ -175,7 +175,7 @@ namespace DorraVex
 
                     ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract> customerList = new ObservableCollection<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>(Singleton<JSonHandler>.Instance.Deserialize<List<WcfScanAndShopWithCoupons.CustomersCouponsDataContract>>(fetchCustomerValue));
 
-                    bool hello = false;
+                    bool ifCreatePageShown = false;
 
                     if (customerList != null && customerList.Count == 1)
                     {
@@ -186,14 +186,14 @@ namespace DorraVex
                         if (customerList[0].MasCardPinStatus == "0" && string.IsNullOrEmpty(customerList[0].LastName))
                         {
                             //PIN STATUS = 0 and he has also never saved his personal data. So new page required
-                            hello = true;
+                            ifCreatePageShown = true;
 
                             CustomerInfoPage cip = new CustomerInfoPage(CustomerInfoMode.CREATE, true, customerList[0].MobilePhone, false, customerList[0].Pin, false, mystatus);
                             
                             App.Current.MainPage = new NavigationPage(cip);
                         }
 
-                        if (hello)
+                        if (ifCreatePageShown)
                             return;
 
                         ////MAIN connection point: This is the page the customer will be taken, from now on !!!!!!
