@@ -24,8 +24,8 @@ namespace DorraVex
         {
             // Basic credentials are "merchant:key", UTF-8 encoded, then Base64, and are set once
             // on the shared HttpClient.
-            var Seperator = string.Format("{0}:{1}", "YOUR_VIVA_MERCHANT_ID", "YOUR_VIVA_API_KEY");
-            var Base64 = System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Seperator));
+            var credentials = string.Format("{0}:{1}", "YOUR_VIVA_MERCHANT_ID", "YOUR_VIVA_API_KEY");
+            var Base64 = System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(credentials));
 
             _wc = new HttpClient();
             _wc.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Base64);
@@ -99,9 +99,9 @@ namespace DorraVex
         /// </summary>
         public async Task<T> ExecPostCall<T, K>(string sMethod, T PayLoad)
         {
-            var uri = Singleton<JSonHandler>.Instance.Serialize(PayLoad);
+            var payload = Singleton<JSonHandler>.Instance.Serialize(PayLoad);
 
-            var sSrvResp = await ExecPostCallJson(sMethod, uri);
+            var sSrvResp = await ExecPostCallJson(sMethod, payload);
             return JsonConvert.DeserializeObject<T>(sSrvResp);
         }
 
