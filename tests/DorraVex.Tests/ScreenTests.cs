@@ -6,12 +6,12 @@ using Xunit;
 namespace DorraVex.Tests
 {
     /// <summary>
-    /// The jobs 2 to 15 of shared/DESIGN.md, each as a person does it through the real pages on the
-    /// phone stand-in and the service stand-in, with the error paths they rest on. The service's data
+    /// The app's screens, each used as a person does it through the real pages on the phone
+    /// stand-in and the service stand-in, with the error paths they rest on. The service's data
     /// lives for the whole run, so each card is changed by one test only.
     /// </summary>
     [Collection("Phone")]
-    public class JobTests
+    public class ScreenTests
     {
         /// <summary>
         /// A phone started afresh, with an empty basket (the basket is the process's).
