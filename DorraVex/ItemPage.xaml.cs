@@ -251,7 +251,7 @@ namespace DorraVex
 		async void OnSubmit(object sender, EventArgs e)
 		{
             // An empty text field is checked separately from a quantity of zero.
-            if (Quan1.Text == "")
+            if (QuantityEntry.Text == "")
             {
                 await DisplayAlert("Λάθος Καταχώρηση", "Δεν έχει καταχωρηθεί η ποσότητα", "ok");
                 return;
@@ -345,7 +345,7 @@ namespace DorraVex
                     }
                     // Typed text above the limit is replaced by the previous text.
                     if (_TypedQty > _MaxQty)
-                        Quan1.Text = e.OldTextValue;
+                        QuantityEntry.Text = e.OldTextValue;
                 }
             }
         }

@@ -16,7 +16,7 @@ namespace DorraVex
             NavigationPage.SetHasNavigationBar(this, false);
 
             PrepareLoginModel();
-            VersionIDA.Text = "Ver.: " + AppConstants.AppVersion;
+            VersionLabel.Text = "Ver.: " + AppConstants.AppVersion;
 
             BindingContext = LoginModel.Model;
         }

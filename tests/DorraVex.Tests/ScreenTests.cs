@@ -149,7 +149,7 @@ namespace DorraVex.Tests
                     Run(phone, "back", "tap ScanButton", "scan 20123451 EAN8", "tap PlusButton 0", "show"));
 
                 Assert.Contains("Label DescriptionLabel \"Γάλα φρέσκο 1L\"", Run(phone, "back", "tap ScanButton", "scan 12345 QR", "show"));
-                Assert.Contains("Entry Quan1 \"1\"", Run(phone, "type Quan1 abc", "show"));
+                Assert.Contains("Entry QuantityEntry \"1\"", Run(phone, "type QuantityEntry abc", "show"));
                 string basket = Run(phone, "tap PlusButton", "tap SubmitButton", "show");
                 Assert.Contains("page: BasketPage", basket);
                 Assert.Contains("Γάλα φρέσκο 1L | 2", basket);
@@ -179,7 +179,7 @@ namespace DorraVex.Tests
                 Assert.Contains("[0] Γάλα φρέσκο 1L | 6", basket);
 
                 Assert.Contains("[1] Γάλα φρέσκο 1L | 7", Run(phone, "select listView 0", "tap PlusButton", "tap SubmitButton", "show"));
-                Assert.Contains("[1] Γάλα φρέσκο 1L | 3", Run(phone, "context listView 1 0", "type Quan1 3", "tap SubmitButton", "show"));
+                Assert.Contains("[1] Γάλα φρέσκο 1L | 3", Run(phone, "context listView 1 0", "type QuantityEntry 3", "tap SubmitButton", "show"));
 
                 Assert.Contains("alert: Να διαγραφεί το είδος;", phone.Run("context listView 0 1"));
                 Assert.Contains("ListView listView 1 rows", Run(phone, "answer Ναι", "show"));

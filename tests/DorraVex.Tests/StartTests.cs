@@ -34,7 +34,7 @@ namespace DorraVex.Tests
                 Assert.Contains("analytics: t=screenview", start);
                 Assert.Contains("cd=DorraVex.LoginPage", start);
                 Assert.Contains("firebase: screen LoginPage (LoginClass)", start);
-                Assert.Contains("Label VersionIDA \"Ver.: 1.21\"", phone.Run("show"));
+                Assert.Contains("Label VersionLabel \"Ver.: 1.21\"", phone.Run("show"));
 
                 phone.Run("type MasCardCodeEntry 999");
                 Assert.Contains("alert: ", phone.Run("tap ForgotPinButton"));
