@@ -188,14 +188,14 @@ namespace DorraVex
             finally
             {
                 AddressPicker.Items.Clear();
-                string AdressA = _CustomerInfo.Address + " " + _CustomerInfo.AddressNo;
-                if (AdressA.Trim() == "")
+                string mainAddress = _CustomerInfo.Address + " " + _CustomerInfo.AddressNo;
+                if (mainAddress.Trim() == "")
                 {
                     AddressPicker.Items.Insert(0, "Βασική Διεύθυνση");
                 }
                 else
                 {
-                    AddressPicker.Items.Insert(0, AdressA);
+                    AddressPicker.Items.Insert(0, mainAddress);
                 }
                 if (_CustomerInfo.IfAddress2Descr)
                 {
@@ -231,12 +231,12 @@ namespace DorraVex
                 _AllDeliveryTimes.Items.Clear();
                 if (responsemodel != null)
                 {
-                    foreach (WcfScanAndShopWithCoupons.CustomersCouponsDataContract Item in responsemodel)
+                    foreach (WcfScanAndShopWithCoupons.CustomersCouponsDataContract slot in responsemodel)
                     {
                         // The gift item fields hold slot data here: CouponID is the store id,
                         // CouponDescr is the slot label shown in the picker, and CreateDate is the
                         // integer used to sort the slots.
-                        _AllDeliveryTimes.Items.Add(new GiftsTotalItem { CouponID = Item.PassKey, CouponDescr = Item.Status, CreateDate = Item.MasCardPinStatus });
+                        _AllDeliveryTimes.Items.Add(new GiftsTotalItem { CouponID = slot.PassKey, CouponDescr = slot.Status, CreateDate = slot.MasCardPinStatus });
                     }
 
                     // The starting store is the area of the address chosen: the invoice entry's
@@ -654,14 +654,14 @@ namespace DorraVex
                       // on the success path.
                       IfLoadingDeliveryTime = true;
                 AddressPicker.Items.Clear();
-                string AdressA = _CustomerInfo.Address + " " + _CustomerInfo.AddressNo;
-                if (AdressA.Trim() == "")
+                string mainAddress = _CustomerInfo.Address + " " + _CustomerInfo.AddressNo;
+                if (mainAddress.Trim() == "")
                 {
                     AddressPicker.Items.Insert(0, "Βασική Διεύθυνση");
                 }
                 else
                 {
-                    AddressPicker.Items.Insert(0, AdressA);
+                    AddressPicker.Items.Insert(0, mainAddress);
                 }
                 if (_CustomerInfo.IfAddress2Descr)
                 {

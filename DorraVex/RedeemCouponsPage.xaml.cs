@@ -114,20 +114,20 @@ namespace DorraVex
                     _CouponsBasket.Items.Clear();
                     if (ItemData.Count > 0)
                     {
-                        foreach (DiscountPaymentsPreOrderDataContract Item in ItemData)
+                        foreach (DiscountPaymentsPreOrderDataContract voucher in ItemData)
                         {
                             decimal TotalApply = 0;
                             // Amounts arrive as text and are read with the invariant culture, so
                             // "12.50" gives 12.50 whatever the phone's locale. NumberStyles.Any
                             // also accepts "1,250.00" as 1250. On a failed parse TotalApply stays
                             // 0 and the voucher is listed at 0.
-                            decimal.TryParse(Item.Amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out TotalApply);
+                            decimal.TryParse(voucher.Amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out TotalApply);
 
                             _CouponsBasket.Items.Add(new GiftsTotalItem
                             {
-                                CouponID = Item.CouponID,
-                                CouponDescr = Item.CouponDescr,
-                                CreateDate = Item.CreateDate,
+                                CouponID = voucher.CouponID,
+                                CouponDescr = voucher.CouponDescr,
+                                CreateDate = voucher.CreateDate,
                                 Amount = TotalApply,                                
                             });
                             _CouponsBasket.SumAmount = _CouponsBasket.SumAmount + TotalApply;
@@ -162,16 +162,16 @@ namespace DorraVex
                                 _CouponsBasket.Items.Clear();
                                 if (ItemDeleteData.Count > 0 && ItemDeleteData[0].IfOkFromService)
                                 {
-                                    foreach (DiscountPaymentsPreOrderDataContract Item in ItemDeleteData)
+                                    foreach (DiscountPaymentsPreOrderDataContract voucher in ItemDeleteData)
                                     {
                                         decimal TotalApply = 0;
-                                        decimal.TryParse(Item.Amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out TotalApply);
+                                        decimal.TryParse(voucher.Amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out TotalApply);
 
                                         _CouponsBasket.Items.Add(new GiftsTotalItem
                                         {
-                                            CouponID = Item.CouponID,
-                                            CouponDescr = Item.CouponDescr,
-                                            CreateDate = Item.CreateDate,
+                                            CouponID = voucher.CouponID,
+                                            CouponDescr = voucher.CouponDescr,
+                                            CreateDate = voucher.CreateDate,
                                             Amount = TotalApply
                                         });
                                         _CouponsBasket.SumAmount = _CouponsBasket.SumAmount + TotalApply;
@@ -234,16 +234,16 @@ namespace DorraVex
                     {
                         _CouponsBasket.SumAmount = 0;
                         _CouponsBasket.CountGifts = 0;
-                        foreach (DiscountPaymentsPreOrderDataContract Item in ItemData)
+                        foreach (DiscountPaymentsPreOrderDataContract voucher in ItemData)
                         {
                             decimal TotalApply = 0;
-                            decimal.TryParse(Item.Amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out TotalApply);
+                            decimal.TryParse(voucher.Amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out TotalApply);
 
                             _CouponsBasket.Items.Add(new GiftsTotalItem
                             {
-                                CouponID = Item.CouponID,
-                                CouponDescr = Item.CouponDescr,
-                                CreateDate = Item.CreateDate,
+                                CouponID = voucher.CouponID,
+                                CouponDescr = voucher.CouponDescr,
+                                CreateDate = voucher.CreateDate,
                                 Amount = TotalApply,
                             });
                             _CouponsBasket.SumAmount = _CouponsBasket.SumAmount + TotalApply;
@@ -334,14 +334,14 @@ namespace DorraVex
             if (Confirm)
             {
                 // Each row's menu item carries its GiftsTotalItem as CommandParameter.
-                GiftsTotalItem TakeItem = mi.CommandParameter as GiftsTotalItem;
+                GiftsTotalItem voucher = mi.CommandParameter as GiftsTotalItem;
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     _TotalDiscountDataContract.IfDeleteBarcode = true;
                     // The voucher's CouponID is sent as the barcode, so the service identifies a
                     // voucher by the same value used to add it. The reply rebuilds the list as for
                     // an addition.
-                    _TotalDiscountDataContract.Barcode = TakeItem.CouponID;
+                    _TotalDiscountDataContract.Barcode = voucher.CouponID;
                     var result = await InsertNewCouponTotal();
                     if (!result)
                     {
