@@ -132,11 +132,11 @@ namespace DorraVex
 				ifBusiness = true;
 			}
 
-			long test = 0;
+			long numericCode = 0;
 			// Codes that are not numeric, overflow a long, or parse to zero (such as "000") all
-			// leave test at 0 and are rejected.
-			long.TryParse(QRCode, out test);
-			if (test == 0)
+			// leave it at 0 and are rejected.
+			long.TryParse(QRCode, out numericCode);
+			if (numericCode == 0)
 			{
 				await DisplayAlert("Λάθος Σάρωση", "Το QR είναι λάθος", "Αρχικό Menu");
 				Application.Current.MainPage = new NavigationPage(new MainPage(false, 5));

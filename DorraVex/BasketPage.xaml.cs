@@ -395,13 +395,13 @@ namespace DorraVex
                     return;
                 }
 
-                int ifI = 0;
+                int answerIndex = 0;
                 foreach (OrdersCouponsDataContract answer in myOrders)
                 {
                     // Only the first answer carries the customer's point totals. A field that
                     // comes back empty keeps the value from an earlier submit, because
                     // _CustomerPoints lives as long as the page.
-                    if (ifI == 0)
+                    if (answerIndex == 0)
                     {
                         if (!string.IsNullOrEmpty(answer.CustomerPoint))
                         {
@@ -462,7 +462,7 @@ namespace DorraVex
                         ifHasCoupon = true;
                     }
 
-                    string tmpCoupDiscount1 = "";
+                    string tmpCoupDiscount = "";
 
                     // These two category strings are matched exactly against the server's text.
                     // Any other category produces no coupon message.
@@ -471,11 +471,11 @@ namespace DorraVex
 
                         if (answer.CouponCountPerCustomer == "1")
                         {
-                            tmpCoupDiscount1 = "κερδίσατε 1 κουπόνι αξίας " + answer.AmountWithCoupon + "€";
+                            tmpCoupDiscount = "κερδίσατε 1 κουπόνι αξίας " + answer.AmountWithCoupon + "€";
                         }
                         else
                         {
-                            tmpCoupDiscount1 = "κερδίσατε " + answer.CouponCountPerCustomer + " κουπόνια αξίας " + answer.AmountWithCoupon + "€";
+                            tmpCoupDiscount = "κερδίσατε " + answer.CouponCountPerCustomer + " κουπόνια αξίας " + answer.AmountWithCoupon + "€";
                         }
                     }
 
@@ -497,13 +497,13 @@ namespace DorraVex
                             DetailedDescription = "Πρέπει να βάλω την περιγραφή της προσφοράς",
                             ExtraInfo = "Εάν χρειάζεται θα το βάλω...",
                             IfHasCoupon = ifHasCoupon,
-                            CouponDiscount = tmpCoupDiscount1,
+                            CouponDiscount = tmpCoupDiscount,
                             AmountWithCoupon = answer.AmountWithCoupon
                         }
                     };
 
                     _basket.Items.Add(myBask);
-                    ifI = ifI + 1;
+                    answerIndex = answerIndex + 1;
                 }
                 await Navigation.PushAsync(new ConfirmPage(_basket, this._CustomerPoints));
             }

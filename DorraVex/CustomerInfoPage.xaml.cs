@@ -59,11 +59,11 @@ namespace DorraVex
                 // it so that returning from a child page reloads the data.
                 ifFirstLoad = true;
                 // The load is queued on the UI thread and not awaited, so the page is shown before
-                // the data arrives. TakeDataA fills and returns the same instance that is bound to
-                // the page; after an error it returns null and the bound instance is kept.
+                // the data arrives. TakeDataWithAfm fills and returns the same instance that is
+                // bound to the page; after an error it returns null and the bound instance is kept.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    _CustomerInfo = await TakeDataA() ?? _CustomerInfo;
+                    _CustomerInfo = await TakeDataWithAfm() ?? _CustomerInfo;
 
                 });
             }
@@ -85,7 +85,7 @@ namespace DorraVex
         /// model. On success it returns that same model. On any exception it shows an error, logs
         /// it and returns null.
         /// </summary>
-        async Task<CustomerInfo> TakeDataA()
+        async Task<CustomerInfo> TakeDataWithAfm()
         {
             try
             {
@@ -248,7 +248,7 @@ namespace DorraVex
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    _CustomerInfo = await TakeDataA() ?? _CustomerInfo;
+                    _CustomerInfo = await TakeDataWithAfm() ?? _CustomerInfo;
                 });
             }
         }
